@@ -1,7 +1,6 @@
 using System.Web.Services;
 using System.Xml.Serialization;
 using com.pelrovia.jabba.clientbase;
-using com.pelrovia.jabba.clientbase.invocation;
 using com.pelrovia.jabba.clientbase.values;
 using com.pelrovia.jabba.clientbase.wsclient;
 using com.pelrovia.xserver.xcluster.wsclient;

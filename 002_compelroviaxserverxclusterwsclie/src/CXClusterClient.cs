@@ -87,7 +87,7 @@ namespace com.pelrovia.xserver.xcluster.wsclient {
 
         /// <summary>
         /// Runs a cluster job to the end. It starts the job, reports the first state to the
-        /// callback, then polls WatchJob while the job is Pending or Processing and reports every
+        /// callback, then polls WatchJob while the job is QUEUING or RUNNING and reports every
         /// polled state. The callback is invoked directly, so it must not be null. A null callback
         /// fails only after the job has already been started on the service.
         /// </summary>
@@ -97,9 +97,9 @@ namespace com.pelrovia.xserver.xcluster.wsclient {
                 watchCallback(job);
 
                 global::com.pelrovia.xserver.common.wsclient.JobStatus status = job.Status;
-                // Any status other than Pending or Processing ends the loop, whether or not the
+                // Any status other than QUEUING or RUNNING ends the loop, whether or not the
                 // job produced a plan.
-                while (status == com.pelrovia.xserver.common.wsclient.JobStatus.Pending || status == com.pelrovia.xserver.common.wsclient.JobStatus.Processing) {
+                while (status == com.pelrovia.xserver.common.wsclient.JobStatus.QUEUING || status == com.pelrovia.xserver.common.wsclient.JobStatus.RUNNING) {
 
                     // The job is replaced by the latest state from the service. watchOptions is
                     // passed unchanged on every poll.
@@ -190,7 +190,7 @@ namespace com.pelrovia.xserver.xcluster.wsclient {
                 watchCallback(job);
 
                 global::com.pelrovia.xserver.common.wsclient.JobStatus status = job.Status;
-                while (status == com.pelrovia.xserver.common.wsclient.JobStatus.Pending || status == com.pelrovia.xserver.common.wsclient.JobStatus.Processing) {
+                while (status == com.pelrovia.xserver.common.wsclient.JobStatus.QUEUING || status == com.pelrovia.xserver.common.wsclient.JobStatus.RUNNING) {
 
                     job = XClusterWSStub.WatchJob(job.Id, watchOptions, CallerContext);
                     status = job.Status;
@@ -241,7 +241,7 @@ namespace com.pelrovia.xserver.xcluster.wsclient {
                 watchCallback(job);
 
                 global::com.pelrovia.xserver.common.wsclient.JobStatus status = job.Status;
-                while (status == com.pelrovia.xserver.common.wsclient.JobStatus.Pending || status == com.pelrovia.xserver.common.wsclient.JobStatus.Processing) {
+                while (status == com.pelrovia.xserver.common.wsclient.JobStatus.QUEUING || status == com.pelrovia.xserver.common.wsclient.JobStatus.RUNNING) {
 
                     job = XClusterWSStub.WatchJob(job.Id, watchOptions, CallerContext);
                     status = job.Status;

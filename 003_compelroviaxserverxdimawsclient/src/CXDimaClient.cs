@@ -164,7 +164,7 @@ public class CXDimaClient: com.pelrovia.jabba.clientbase.wsclient.AClientBase
 
 
    /// <summary>
-   /// Starts the calculation as a job and polls it until it leaves the queued and started states,
+   /// Starts the calculation as a job and polls it until it leaves the QUEUING and RUNNING states,
    /// then fetches the result. watchCallback is invoked unconditionally, so it must not be null.
    /// watchOptions are passed unchanged to every WatchJob call.
    /// </summary>
@@ -177,10 +177,10 @@ public class CXDimaClient: com.pelrovia.jabba.clientbase.wsclient.AClientBase
          // finished is still reported once.
          watchCallback(job);
          com.pelrovia.xserver.common.wsclient.JobStatus status = job.Status;
-         while(status == com.pelrovia.xserver.common.wsclient.JobStatus.queued || status == com.pelrovia.xserver.common.wsclient.JobStatus.started)
+         while(status == com.pelrovia.xserver.common.wsclient.JobStatus.QUEUING || status == com.pelrovia.xserver.common.wsclient.JobStatus.RUNNING)
          {
             // Each round replaces job with the newest snapshot. The loop has no count or time
-            // limit of its own and ends only when the server reports a status other than queued or
+            // limit of its own and ends only when the server reports a status other than QUEUING or
             // started.
             job = this.XDimaWSStub.WatchJob(job.Id, watchOptions, this.CallerContext);
             status = job.Status;
@@ -188,7 +188,7 @@ public class CXDimaClient: com.pelrovia.jabba.clientbase.wsclient.AClientBase
             // sees the final status.
             watchCallback(job);
          }
-         // Reached for any status outside queued and started, not only success; what FetchVoid
+         // Reached for any status outside QUEUING and RUNNING, not only success; what FetchVoid
          // returns or throws for that job decides the outcome.
          return this.XDimaWSStub.FetchVoid(job.Id, this.CallerContext);
       }

@@ -94,9 +94,9 @@ namespace com.pelrovia.xserver.xload.wsclient
 				CJob runningJob = XLoadWSStub.StartPlanZoneLoading(vehicleConfiguration, transportUnits, responseContents, this.CallerContext);
                     watchCallback(runningJob);
                 JobStatus status = runningJob.Status;
-					// Polling ends on any status other than OPEN or RUNNING. The plan is then
+					// Polling ends on any status other than QUEUING or RUNNING. The plan is then
 					// fetched whatever that final status is.
-					while (status == JobStatus.OPEN || status == JobStatus.RUNNING) {
+					while (status == JobStatus.QUEUING || status == JobStatus.RUNNING) {
 						runningJob = XLoadWSStub.WatchJob(runningJob.Id, watchOptions, this.CallerContext);
 					    status = runningJob.Status;
                         watchCallback(runningJob);

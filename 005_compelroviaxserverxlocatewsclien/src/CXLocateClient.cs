@@ -168,7 +168,7 @@ namespace com.pelrovia.xserver.xlocate.wsclient
 
         /// <summary>
         /// Starts the batch job and reports its first state to watchCallback. It then calls
-        /// WatchJob again for as long as the service reports INITIALIZED or RUNNING, reporting
+        /// WatchJob again for as long as the service reports QUEUING or RUNNING, reporting
         /// every returned state, including the last one. There is no iteration limit, and how long
         /// each WatchJob call waits depends on watchOptions and the service.
         /// </summary>
@@ -183,10 +183,10 @@ namespace com.pelrovia.xserver.xlocate.wsclient
                 watchCallback(job);
 
                 var status = job.Status;
-                // Any status other than INITIALIZED or RUNNING ends the loop, so results are
+                // Any status other than QUEUING or RUNNING ends the loop, so results are
                 // fetched for stopped or failed jobs too. What comes back in that case is decided
                 // by the service.
-                while (status == JobStatus.INITIALIZED || status == JobStatus.RUNNING)
+                while (status == JobStatus.QUEUING || status == JobStatus.RUNNING)
                 {
                     job = XLocateWSStub.WatchJob(job.Id, watchOptions, CallerContext);
                     status = job.Status;
@@ -314,7 +314,7 @@ namespace com.pelrovia.xserver.xlocate.wsclient
                 watchCallback(job);
 
                 var status = job.Status;
-                while (status == JobStatus.INITIALIZED || status == JobStatus.RUNNING)
+                while (status == JobStatus.QUEUING || status == JobStatus.RUNNING)
                 {
                     job = XLocateWSStub.WatchJob(job.Id, watchOptions, CallerContext);
                     status = job.Status;
@@ -381,7 +381,7 @@ namespace com.pelrovia.xserver.xlocate.wsclient
                 watchCallback(job);
 
                 var status = job.Status;
-                while (status == JobStatus.INITIALIZED || status == JobStatus.RUNNING)
+                while (status == JobStatus.QUEUING || status == JobStatus.RUNNING)
                 {
                     job = XLocateWSStub.WatchJob(job.Id, watchOptions, CallerContext);
                     status = job.Status;
@@ -463,7 +463,7 @@ namespace com.pelrovia.xserver.xlocate.wsclient
                 watchCallback(job);
 
                 var status = job.Status;
-                while (status == JobStatus.INITIALIZED || status == JobStatus.RUNNING)
+                while (status == JobStatus.QUEUING || status == JobStatus.RUNNING)
                 {
                     job = XLocateWSStub.WatchJob(job.Id, watchOptions, CallerContext);
                     status = job.Status;

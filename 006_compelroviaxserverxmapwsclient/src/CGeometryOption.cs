@@ -1,9 +1,7 @@
 using System;
 using System.Xml.Serialization;
-using com.pelrovia.jabba.clientbase.connect;
 using com.pelrovia.jabba.clientbase.wsclient;
 using com.pelrovia.jabba.clientbase.exception;
-using com.pelrovia.jabba.clientbase.util;
 using WSCLIWL=com.pelrovia.xserver.common.wsclient;
 
 namespace com.pelrovia.xserver.xmap.wsclient

@@ -1,9 +1,7 @@
 using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using com.pelrovia.jabba.clientbase.connect;
 using com.pelrovia.jabba.clientbase.exception;
-using com.pelrovia.jabba.clientbase.util;
 using com.pelrovia.jabba.clientbase.wsclient;
 using com.pelrovia.xserver.common.wsclient;
 

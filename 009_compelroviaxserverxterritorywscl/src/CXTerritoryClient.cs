@@ -174,10 +174,10 @@ namespace com.pelrovia.xserver.xterritory.wsclient
             if (watchCallback != null) watchCallback.Invoke(job);
 
             JobStatus status = job.Status;
-            // Any status other than SCHEDULED or RUNNING ends polling. There is no client-side
+            // Any status other than QUEUING or RUNNING ends polling. There is no client-side
             // pause between WatchJob calls, so the polling rate depends only on how long each call
             // takes. watchOptions is passed through unchanged and may be null.
-            while (status == JobStatus.SCHEDULED || status == JobStatus.RUNNING) {
+            while (status == JobStatus.QUEUING || status == JobStatus.RUNNING) {
                 job = XTerritoryWSStub.WatchJob(job.Id, watchOptions, CallerContext);
                 status = job.Status;
                 if (watchCallback != null) watchCallback.Invoke(job);
@@ -232,7 +232,7 @@ namespace com.pelrovia.xserver.xterritory.wsclient
      */
     public CJob StopJob(/*@mandatory*/String id) {
         try {
-            // The returned job may still show SCHEDULED or RUNNING while processing winds down.
+            // The returned job may still show QUEUING or RUNNING while processing winds down.
             // Poll with WatchJob, as the Run methods do, to see when it has ended.
             CJob result = XTerritoryWSStub.StopJob(id, CallerContext);
             return result;
@@ -308,7 +308,7 @@ namespace com.pelrovia.xserver.xterritory.wsclient
             if (watchCallback != null) watchCallback.Invoke(job);
 
             JobStatus status = job.Status;
-            while (status == JobStatus.SCHEDULED || status == JobStatus.RUNNING) {
+            while (status == JobStatus.QUEUING || status == JobStatus.RUNNING) {
                 job = XTerritoryWSStub.WatchJob(job.Id, watchOptions, CallerContext);
                 status = job.Status;
                 if (watchCallback != null) watchCallback.Invoke(job);
@@ -361,7 +361,7 @@ namespace com.pelrovia.xserver.xterritory.wsclient
             if (watchCallback != null) watchCallback.Invoke(job);
 
             JobStatus status = job.Status;
-            while (status == JobStatus.SCHEDULED || status == JobStatus.RUNNING) {
+            while (status == JobStatus.QUEUING || status == JobStatus.RUNNING) {
                 job = XTerritoryWSStub.WatchJob(job.Id, watchOptions, CallerContext);
                 status = job.Status;
                 if (watchCallback != null) watchCallback.Invoke(job);
