@@ -59,7 +59,7 @@ namespace XTour
                                 // The search radius is always sent, fixed at 100.
                                 lstReverseSearchOption.Add(new CReverseSearchOption { Param = ReverseSearchParameter.RADIUS, Value = "100" });
                                 if(tbxSampleAddress_ENGINE_TARGETSIZE.Text != "")
-                                    lstReverseSearchOption.Add(new CReverseSearchOption { Param = ReverseSearchParameter.REQUESTEDRESULTCOUNT, Value = tbxSampleAddress_ENGINE_TARGETSIZE.Text });
+                                    lstReverseSearchOption.Add(new CReverseSearchOption { Param = ReverseSearchParameter.REQUESTED_RESULT_COUNT, Value = tbxSampleAddress_ENGINE_TARGETSIZE.Text });
                                 if (tbxSampleAddress_ENGINE_TARGETSIZE.Text != "")
                                     lstReverseSearchOption.Add(new CReverseSearchOption { Param = ReverseSearchParameter.REQUESTED_RESULT_COUNT, Value = tbxSampleAddress_ENGINE_TARGETSIZE.Text });
                                 if (tbxSampleAddress_ENGINE_SEARCHDETAILLEVEL.Text != "")
@@ -195,7 +195,7 @@ namespace XTour
                     // depot as tour point
                     CTourPoint tourPointDepot = new CTourPoint();
                     tourPointDepot.Id = depot.Id;
-                    tourPointDepot.Type = TourPointType.DEPOT;
+                    tourPointDepot.Type = TourPointType.Depot;
 
                     // The service period comes from free text, and Convert throws on non-numeric
                     // input.
