@@ -447,7 +447,7 @@ namespace XTour
 					if (routingProfile != null)
 					{
 						CWaypointDesc[] waypoints = bb.Select(WPD => 
-						new CWaypointDesc() { LinkType = LinkType.Road, Coords =
+						new CWaypointDesc() { LinkType = LinkType.ROUTABLE_ROAD_TERMINAL, Coords =
 							new CPoint[] { new CPoint() { Point = new CPlainPoint() { X = WPD.X, Y = WPD.Y } } } }).ToArray();
 						//split route into subroutes for better handling
 						for (int i = 0; i < waypoints.Length - 1; i++)

@@ -1,0 +1,17 @@
+namespace com.pelrovia.xserver.xroute.wsclient {
+	using System.Xml;
+	using System.Xml.Schema;
+	using System.Xml.Serialization;
+
+	using com.pelrovia.jabba.clientbase.wsclient;
+	using com.pelrovia.xserver.common.wsclient;
+	using com.pelrovia.jabba.clientbase.values;
+
+	[ System.Xml.Serialization.XmlType( TypeName = "DailyRestRule", Namespace = "http://xroute.xserver.pelrovia.com" ) ]
+	public class CDailyRestRule : TransientVO {
+
+
+		public CDailyRestRule() {
+		}
+	} // class CDailyRestRule
+} // namespace com.pelrovia.xserver.xroute.wsclient
