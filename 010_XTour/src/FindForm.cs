@@ -526,10 +526,10 @@ namespace XTour
                         // add depots and order dots
                         foreach (CTourPoint tp in tour.TourPoints)
                         {
-                            // LOGISTIC points are resolved among the depots and all others among
+                            // Depot points are resolved among the depots and all others among
                             // the input orders, matching on Id and taking the first hit. Every
                             // tour point Id must exist there, or indexing the empty result throws.
-                            CPlainPoint tmpcoord_ = (((CAbstractTourPoint)(tp)).Type == TourPointType.LOGISTIC) ? ((CLogisticPoint)(arrDepot.Where(d => ((CLogisticPoint)(d)).Id == ((CAbstractTourPoint)(tp)).Id).ToArray()[0])).Location.Point
+                            CPlainPoint tmpcoord_ = (((CAbstractTourPoint)(tp)).Type == TourPointType.Depot) ? ((CLogisticPoint)(arrDepot.Where(d => ((CLogisticPoint)(d)).Id == ((CAbstractTourPoint)(tp)).Id).ToArray()[0])).Location.Point
                                                                                                     : ((CLogisticPoint)(((CTransportDepot)arrTransportOrder.Where(to => ((CAbstractTransportOrder)(to)).Id == ((CAbstractTourPoint)(tp)).Id).ToArray()[0])).TransportPoint).Location.Point;
                             Point tmpp_ = new Point(tmpcoord_.X, tmpcoord_.Y);
                             points.Add(tmpp_);
@@ -619,7 +619,7 @@ namespace XTour
                         CTourPoint tourPointPre = tour.TourPoints[insertinstruction.PositionNumber - 2];
                         // Neighbours are resolved in lst, which also holds the candidate, rather
                         // than in arrTransportOrder.
-                        CPlainPoint tmpcoord2_ = (tourPointPre.Type == TourPointType.LOGISTIC) ? ((CLogisticPoint)(arrDepot.Where(d => ((CLogisticPoint)(d)).Id == tourPointPre.Id).ToArray()[0])).Location.Point
+                        CPlainPoint tmpcoord2_ = (tourPointPre.Type == TourPointType.Depot) ? ((CLogisticPoint)(arrDepot.Where(d => ((CLogisticPoint)(d)).Id == tourPointPre.Id).ToArray()[0])).Location.Point
                                                                                                         : ((CLogisticPoint)(((CTransportDepot)lst.Where(o => ((CAbstractTransportOrder)(o)).Id == tourPointPre.Id).ToArray()[0])).TransportPoint).Location.Point;
                         Point tmpp2_ = new Point(tmpcoord2_.X, tmpcoord2_.Y);
                         points2.Add(tmpp2_);
@@ -631,7 +631,7 @@ namespace XTour
 
                         //post tour point
                         CTourPoint tourPointPost = tour.TourPoints[insertinstruction.PositionNumber - 1];
-                        CPlainPoint tmpcoord3_ = (tourPointPost.Type == TourPointType.LOGISTIC) ? ((CLogisticPoint)(arrDepot.Where(d => ((CLogisticPoint)(d)).Id == tourPointPost.Id).ToArray()[0])).Location.Point
+                        CPlainPoint tmpcoord3_ = (tourPointPost.Type == TourPointType.Depot) ? ((CLogisticPoint)(arrDepot.Where(d => ((CLogisticPoint)(d)).Id == tourPointPost.Id).ToArray()[0])).Location.Point
                                                                                                         : ((CLogisticPoint)(((CTransportDepot)lst.Where(o => ((CAbstractTransportOrder)(o)).Id == tourPointPost.Id).ToArray()[0])).TransportPoint).Location.Point;
                         Point tmpp3_ = new Point(tmpcoord3_.X, tmpcoord3_.Y);
                         points2.Add(tmpp3_);
@@ -650,7 +650,7 @@ namespace XTour
                             newtour_tourpointlist.Add(new CTourPoint()
                             {
                                 Description = cdepot.Description,
-                                Type = TourPointType.LOGISTIC
+                                Type = TourPointType.Depot
                             });
                             points2.Add(new Point(cdepot.Location.Point.X, cdepot.Location.Point.Y));
                         }
@@ -660,7 +660,7 @@ namespace XTour
                         {
                             Description = "Order " + insertinstruction.OrderId.ToString(),
                             Id = insertinstruction.OrderId,
-                            Type = TourPointType.TRANSPORT
+                            Type = TourPointType.TransportPoint
                         });
                         points2.Add(tmpp_);
 
@@ -671,7 +671,7 @@ namespace XTour
                             newtour_tourpointlist.Add(new CTourPoint()
                             {
                                 Description = cdepot.Description,
-                                Type = TourPointType.LOGISTIC
+                                Type = TourPointType.Depot
                             });
                         }
                         // create new tour
