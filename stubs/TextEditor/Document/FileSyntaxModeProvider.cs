@@ -1,0 +1,23 @@
+// Stands in for ICSharpCode.TextEditor.Document.FileSyntaxModeProvider (no registry serves that
+// library): reads the syntax modes of a folder.
+//
+// Every "<Name>.mode" file in the folder is one mode, named by the file name. Each of its lines
+// is "<colour> <regular expression>": text matching the expression is drawn in that colour (a
+// System.Drawing colour name). Blank lines and lines starting with '#' are skipped. Where two
+// rules match at one place, the earlier line wins.
+using System.Collections.Generic;
+using System.IO;
+
+namespace ICSharpCode.TextEditor.Document
+{
+    public class FileSyntaxModeProvider
+    {
+        internal readonly List<SyntaxMode> Modes = new List<SyntaxMode>();
+
+        public FileSyntaxModeProvider(string syntaxModeDirectory)
+        {
+            foreach (string file in Directory.GetFiles(syntaxModeDirectory, "*.mode"))
+                Modes.Add(new SyntaxMode(Path.GetFileNameWithoutExtension(file), File.ReadAllLines(file)));
+        }
+    }
+}
