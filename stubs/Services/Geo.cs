@@ -1,5 +1,6 @@
 // Part of the stand-in planning services: straight-line geometry instead of a road network.
 using System;
+using System.Linq;
 using com.pelrovia.xserver.common.wsclient;
 
 namespace Stubs.Services
@@ -35,6 +36,41 @@ namespace Stubs.Services
         public static int Seconds(double metres)
         {
             return (int)Math.Round(metres / Speed);
+        }
+
+        /// <summary>The point in Mercator metres (degrees are projected, metres kept).</summary>
+        public static void Mercator(double x, double y, out double mx, out double my)
+        {
+            if (Math.Abs(x) <= 180 && Math.Abs(y) <= 90)
+            {
+                mx = EarthRadius * x * Math.PI / 180;
+                my = EarthRadius * Math.Log(Math.Tan(Math.PI / 4 + y * Math.PI / 360));
+            }
+            else
+            {
+                mx = x;
+                my = y;
+            }
+        }
+
+        /// <summary>Ground metres per Mercator metre at Mercator northing y.</summary>
+        public static double GroundPerMercator(double my)
+        {
+            return Math.Cos(2 * Math.Atan(Math.Exp(my / EarthRadius)) - Math.PI / 2);
+        }
+
+        /// <summary>Group (0..k-1) of each point: taken west to east (then south to north) and filled
+        /// into the groups one after another so that each gets an equal share of the total weight.</summary>
+        public static int[] Fill(double[] x, double[] y, double[] weights, int k)
+        {
+            double total = weights.Sum(), filled = 0;
+            int[] group = new int[x.Length];
+            foreach (int i in Enumerable.Range(0, x.Length).OrderBy(i => x[i]).ThenBy(i => y[i]))
+            {
+                group[i] = Math.Min(k - 1, (int)((filled + weights[i] / 2) * k / total));
+                filled += weights[i];
+            }
+            return group;
         }
 
         private static void ToRadians(double x, double y, out double lon, out double lat)

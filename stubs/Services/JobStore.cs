@@ -125,6 +125,14 @@ namespace Stubs.Services
             }
         }
 
+        /// <summary>Fetch of a job whose result is a T (a fault for a job of another kind).</summary>
+        public T Fetch<T>(string id)
+        {
+            object result = Fetch(id);
+            if (result != null && !(result is T)) throw new ServiceFault(exceptionType, "Job " + id + " has no " + typeof(T).Name);
+            return (T)result;
+        }
+
         private Entry Find(string id)
         {
             Entry e;

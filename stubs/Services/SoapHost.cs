@@ -28,6 +28,16 @@ namespace Stubs.Services
         }
     }
 
+    /// <summary>Reads the string-typed optional numbers of the data classes (null = not given).</summary>
+    public static class Param
+    {
+        public static int Int(string s, int fallback)
+        {
+            int v;
+            return int.TryParse(s, out v) ? v : fallback;
+        }
+    }
+
     public class SoapHost
     {
         private const string SoapNs = "http://schemas.xmlsoap.org/soap/envelope/";
@@ -144,11 +154,11 @@ namespace Stubs.Services
             int status = 200;
             try
             {
-                XmlDocument request = new XmlDocument();
-                request.Load(context.Request.InputStream);
-                XmlElement call = null;
-                foreach (XmlNode n in request.GetElementsByTagName("Body", SoapNs)[0].ChildNodes)
-                    if (n is XmlElement) { call = (XmlElement)n; break; }
+                // A streaming reader: Mono's XmlNodeReader loses the xsi:type of derived items.
+                XmlReader call = XmlReader.Create(context.Request.InputStream);
+                call.ReadToFollowing("Body", SoapNs);
+                call.Read();
+                call.MoveToContent();
                 Operation op;
                 lock (operations)
                 {
@@ -170,7 +180,9 @@ namespace Stubs.Services
             catch (Exception e)
             {
                 status = 500;
-                body = Fault(e.Message, null);
+                string message = e.Message;
+                for (Exception inner = e.InnerException; inner != null; inner = inner.InnerException) message += " " + inner.Message;
+                body = Fault(message, null);
             }
             try
             {
@@ -183,16 +195,11 @@ namespace Stubs.Services
             catch (Exception) { }
         }
 
-        private static byte[] Answer(Operation op, XmlElement call)
+        private static byte[] Answer(Operation op, XmlReader call)
         {
             if (op.Handler == null)
                 throw new NotImplementedException(op.Stub.DeclaringType.Name + "." + op.Stub.Name + " is not served by the stand-in");
-            object[] args;
-            using (XmlNodeReader reader = new XmlNodeReader(call))
-            {
-                reader.MoveToContent();
-                args = (object[])op.Request.Deserialize(reader);
-            }
+            object[] args = (object[])op.Request.Deserialize(call);
             object result;
             try
             {
