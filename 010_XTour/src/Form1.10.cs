@@ -12,19 +12,12 @@ using Ptv.XServer.Controls.Map.Layers.Content;
 using Ptv.XServer.Controls.Map.Layers.XTour;
 using Ptv.XServer.Controls.Map.Projections;
 using Ptv.XServer.Controls.Map.Symbols;
-using XRoute;
-using XServer.Territory;
-using De.Ptv.XTour.MsgSys;
-using De.Ptv.XTour;
 using CoordinateSystem = Ptv.XServer.Controls.Map.CoordinateSystem;
 using Rectangle = Ptv.XServer.Controls.Map.Rectangle;
 using Ptv.XServer.Controls.Map.Localization;
 using System.Windows.Forms.DataVisualization.Charting;
-using XServer;
 using System.Windows.Media;
 using XTour.Properties;
-using SoftwareMasterKey = XServer.SoftwareMasterKey;
-using Territory = De.Ptv.XTour.Territory;
 
 namespace XTour {
     public partial class Form1 : Form {

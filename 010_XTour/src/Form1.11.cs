@@ -11,8 +11,6 @@ namespace XTour
 	{
 		public static string NEUTRAL_SNIPPET = "";
 
-		private CPlan plan;
-
 		public static Color[] arrColors = new Color[]
 		{
 			Color.Red,

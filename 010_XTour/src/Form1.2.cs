@@ -107,12 +107,12 @@ namespace XTour {
         /// The child form fields stay null until the matching window is created, so code using them
         /// has to handle null.
         /// </summary>
-        private Map mapFormNew = null;
+        private MapFormNew mapFormNew = null;
         private PlanForm planForm = null;
         private UnscheduledOrderAnalysisForm unscheduledOrderAnalysisForm = null;
         private FindForm findForm = null;
         private ProgressForm progressForm = null;
-        private TourDiagram diagramForm = null;
+        private DiagramForm diagramForm = null;
 
         // ------------
         // map visualisation

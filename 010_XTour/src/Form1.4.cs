@@ -10,12 +10,18 @@ using System.Web.Services.Protocols;
 
 using com.pelrovia.xserver.xlocate.wsclient;
 using com.pelrovia.xserver.xtour.wsclient;
+using CInterval = com.pelrovia.xserver.xtour.wsclient.CInterval;
+using CBreakRule = com.pelrovia.xserver.xtour.wsclient.CBreakRule;
+using CDailyRestRule = com.pelrovia.xserver.xtour.wsclient.CDailyRestRule;
+using CWeeklyRestRule = com.pelrovia.xserver.xtour.wsclient.CWeeklyRestRule;
+using CWorkingRule = com.pelrovia.xserver.xtour.wsclient.CWorkingRule;
+using CBreakIntervals = com.pelrovia.xserver.xtour.wsclient.CBreakIntervals;
+using CTour = com.pelrovia.xserver.xtour.wsclient.CTour;
 using com.pelrovia.xserver.common.wsclient;
 using com.pelrovia.xserver.xmap.wsclient;
 using com.pelrovia.xserver.xroute.wsclient;
 using com.pelrovia.jabba.clientbase.wsclient;
 using com.pelrovia.jabba.clientbase.values;
-using com.pelrovia.jabba.encoding;
 
 namespace XTour
 {
@@ -809,13 +815,7 @@ namespace XTour
                     btnOpenProposals.Enabled = plan != null && plan.Chains != null && plan.Chains.Length != 0;
                     if (btnOpenProposals.Enabled && findForm != null)
                     {
-                        findForm.updateForm
-                                (dictTransportDepot.Values.ToArray(),
-                                                               lstDepot.ToArray(),
-                                                               fleet,
-                                                               plan,
-                                                               planningParams,
-                                                               tbxMapUrl.Text);
+                        updateFindForm();
                     }
 
                     // Diagram and plan views are created once and reused with the new plan
@@ -882,21 +882,7 @@ namespace XTour
                             // With airline display on, no routing profile is passed.
                             string routingProfile = cbxDisplayAirlineInsteadOfRoute.Checked ? null : tbxProfileRoute.Text;
 
-                            if (mapFormNew == null)
-                            {
-                                mapFormNew = new MapFormNew();
-                                mapFormNew.UpdateMapService(svcMap.ServerURL, svcMap.Username, svcMap.Password);
-                                mapFormNew.UpdateRouteService(svcRoute.ServerURL, svcRoute.Username, svcRoute.Password);
-                                mapFormNew.update(dictTransportDepot.Values.ToArray(), lstDepot.ToArray(), fleet, plan, routingProfile);
-                                mapFormNew.Show();
-                            }
-                            else
-                            {
-                                mapFormNew.update(dictTransportDepot.Values.ToArray(), lstDepot.ToArray(), fleet, plan, routingProfile);
-                                mapFormNew.UpdateMapService(svcMap.ServerURL, svcMap.Username, svcMap.Password);
-                                mapFormNew.UpdateRouteService(svcRoute.ServerURL, svcRoute.Username, svcRoute.Password);
-                                mapFormNew.Visible = true;
-                            }
+                            showMapFormNew(routingProfile);
                         }
                         else
                         {
@@ -944,6 +930,38 @@ namespace XTour
                 
                 button1.BackColor = Color.Red;
                 button1.Update();
+            }
+        }
+
+        // FindForm and MapFormNew hold WPF types, which Mono can't load: button1_Click reaches them
+        // only through these two methods, so that it still runs there.
+        private void updateFindForm()
+        {
+            findForm.updateForm
+                    (dictTransportDepot.Values.ToArray(),
+                                                   lstDepot.ToArray(),
+                                                   fleet,
+                                                   plan,
+                                                   planningParams,
+                                                   tbxMapUrl.Text);
+        }
+
+        private void showMapFormNew(string routingProfile)
+        {
+            if (mapFormNew == null)
+            {
+                mapFormNew = new MapFormNew();
+                mapFormNew.UpdateMapService(svcMap.ServerURL, svcMap.Username, svcMap.Password);
+                mapFormNew.UpdateRouteService(svcRoute.ServerURL, svcRoute.Username, svcRoute.Password);
+                mapFormNew.update(dictTransportDepot.Values.ToArray(), lstDepot.ToArray(), fleet, plan, routingProfile);
+                mapFormNew.Show();
+            }
+            else
+            {
+                mapFormNew.update(dictTransportDepot.Values.ToArray(), lstDepot.ToArray(), fleet, plan, routingProfile);
+                mapFormNew.UpdateMapService(svcMap.ServerURL, svcMap.Username, svcMap.Password);
+                mapFormNew.UpdateRouteService(svcRoute.ServerURL, svcRoute.Username, svcRoute.Password);
+                mapFormNew.Visible = true;
             }
         }
     }

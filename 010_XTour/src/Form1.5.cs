@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
-using showcase_common.showcase_base;
 using com.pelrovia.jabba.clientbase.values;
 using com.pelrovia.jabba.clientbase.wsclient;
 using com.pelrovia.xserver.common.wsclient;
@@ -11,6 +10,9 @@ using com.pelrovia.xserver.xlocate.wsclient;
 using com.pelrovia.xserver.xmap.wsclient;
 using com.pelrovia.xserver.xroute.wsclient;
 using com.pelrovia.xserver.xtour.wsclient;
+using CInterval = com.pelrovia.xserver.xtour.wsclient.CInterval;
+using CTourRestrictions = com.pelrovia.xserver.xtour.wsclient.CTourRestrictions;
+using CTour = com.pelrovia.xserver.xtour.wsclient.CTour;
 
 using Ptv.XServer.Controls.Map;
 using Ptv.XServer.Controls.Map.Layers;
@@ -46,9 +48,9 @@ namespace XTour
                 unscheduledOrderCount = t.cOutputPlan.Result.UnscheduledOrderIds == null ? 0 : t.cOutputPlan.Result.UnscheduledOrderIds.Length,
                 unscheduledVehicleCount = t.cOutputPlan.Result.UnscheduledVehicleIds == null ? 0 : t.cOutputPlan.Result.UnscheduledVehicleIds.Length,
 
-                OTSbeforeTWagg = qv(t.cOutputPlan, UnscheduledStopStatus.OutsideOpeningTimes),
-                DRIVERagg      = qv(t.cOutputPlan, UnscheduledStopStatus.RestrictionViolation),
-                SEQUagg        = qv(t.cOutputPlan, UnscheduledStopStatus.OutsideSequenceWindows),
+                OTSbeforeTWagg = CountUnscheduledByStatus(t.cOutputPlan, UnscheduledStopStatus.OutsideOpeningTimes),
+                DRIVERagg      = CountUnscheduledByStatus(t.cOutputPlan, UnscheduledStopStatus.RestrictionViolation),
+                SEQUagg        = CountUnscheduledByStatus(t.cOutputPlan, UnscheduledStopStatus.OutsideSequenceWindows),
 
                 time = t.timeSpan.TotalMilliseconds.ToString("F1")
             } ).ToArray();
@@ -176,7 +178,7 @@ namespace XTour
             l.CenterObjects = false;
             l.DrawPriority = Properties.Settings.Default.Mapping_AreaLayer_Prioritiy;
             l.Name = "AreaLayer";
-            l.ObjectInfos = ObjectInfoType.None;
+            l.ObjectInfos = ObjectInfoType.NONE;
             l.Visible = rbAreaParams.Checked;
 
             CPlainLineString h = new CPlainLineString()
@@ -209,10 +211,10 @@ namespace XTour
                 },
                 Options = getCLineOptions(
                     getCBasicDrawingOptions( getCColor( Color.Black ), false ),
-                    getCLinePartOptions( Color.Black, fillColorIsTransparent: true, width: Convert.ToInt32( tbxMapping_line_width.Text ) ),
-                    getCLinePartOptions( Color.Black, fillColorIsTransparent: true, width: 0 ),
-                    timeDependentLine: false,
-                    colorIsTransparent: cbxMapping_Line_Transparency.Checked )
+                    getCLinePartOptions( Color.Black, visible: true, width: Convert.ToInt32( tbxMapping_line_width.Text ) ),
+                    getCLinePartOptions( Color.Black, visible: true, width: 0 ),
+                    showFlags: false,
+                    transparent: cbxMapping_Line_Transparency.Checked )
             };
 
             return l;
@@ -229,7 +231,7 @@ namespace XTour
             l.CenterObjects = true;
             l.DrawPriority = 1000;
             l.Name = "unscheduled stops";
-            l.ObjectInfos = ObjectInfoType.FullGeometry;
+            l.ObjectInfos = ObjectInfoType.FULLGEOMETRY;
             l.Visible = true;
 
             CBitmaps bBitmaps = new CBitmaps();
@@ -262,7 +264,7 @@ namespace XTour
                 CenterObjects = true,
                 DrawPriority = 1000,
                 Name = "depot",
-                ObjectInfos = ObjectInfoType.Provided,
+                ObjectInfos = ObjectInfoType.REFERENCEPOINT,
                 Visible = true
             };
 
@@ -296,7 +298,7 @@ namespace XTour
                 CenterObjects = true,
                 DrawPriority = 1000,
                 Name = "TransportDpt",
-                ObjectInfos = ObjectInfoType.Provided,
+                ObjectInfos = ObjectInfoType.REFERENCEPOINT,
                 Visible = true
             };
 
@@ -332,7 +334,7 @@ namespace XTour
             l.CenterObjects = true;
             l.DrawPriority = 1000;
             l.Name = "tour";
-            l.ObjectInfos = ObjectInfoType.FullGeometry;
+            l.ObjectInfos = ObjectInfoType.FULLGEOMETRY;
             l.Visible = true;
 
             System.Collections.Generic.List<CLines> lstLines = new System.Collections.Generic.List<CLines>();
@@ -352,10 +354,10 @@ namespace XTour
 
                     CLineOptions lineoptions = getCLineOptions(
                         getCBasicDrawingOptions( getCColor( Color.Black ), cbxMapping_Line_ShowArrows.Checked ),
-                        getCLinePartOptions( color, fillColorIsTransparent: true, width: Convert.ToInt32( tbxMapping_line_width.Text ) ),
-                        getCLinePartOptions( color, fillColorIsTransparent: true, width: 0 ),
-                        timeDependentLine: false,
-                        colorIsTransparent: cbxMapping_Line_Transparency.Checked );
+                        getCLinePartOptions( color, visible: true, width: Convert.ToInt32( tbxMapping_line_width.Text ) ),
+                        getCLinePartOptions( color, visible: true, width: 0 ),
+                        showFlags: false,
+                        transparent: cbxMapping_Line_Transparency.Checked );
 
                     // lines                
                     CLines c_lines = new CLines();

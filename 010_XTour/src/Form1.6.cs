@@ -12,19 +12,12 @@ using System.Web.Services.Protocols;
 using System.Windows.Forms;
 using ICSharpCode.TextEditor;
 using ICSharpCode.TextEditor.Document;
-using ICSharpCode.TextEditor.Actions;
-using Dravolia.XServer.Controls.Map.Copyrights;
-using Dravolia.XServer.Controls.Map.Layers.Content;
-using Dravolia.XServer.Controls.Map.Layers.Factories.Parameters;
-using Dravolia.XServer.Controls.Map.Layers.Grid;
-using Dravolia.XServer.Controls.Map.Layers.Tracking;
-using Dravolia.XServer.Controls.Map.Symbols;
-using Dravolia.XServer.Controls.Map;
 using com.pelrovia.xserver.common.wsclient;
 using com.pelrovia.xserver.xlocate.wsclient;
 using com.pelrovia.xserver.xmap.wsclient;
 using com.pelrovia.xserver.xroute.wsclient;
 using com.pelrovia.xserver.xtour.wsclient;
+using CInterval = com.pelrovia.xserver.xtour.wsclient.CInterval;
 
 namespace XTour
 {
@@ -755,19 +748,19 @@ namespace XTour
                                     }));
                         }
 
-                        // A plan is fetched only for FINISHED or EXPIRED. CANCELED and ERROR end
+                        // A plan is fetched only for SUCCEEDED. DELETED, UNKNOWN and FAILED end
                         // the loop without a fetch, so the current value of plan is returned.
-                        if (status == JobStatus.FINISHED || status == JobStatus.EXPIRED)
+                        if (status == JobStatus.SUCCEEDED)
                         {
                             plan = svcTour.FetchPlan(job.Id);
                         }
                     }
                     // The loop ends on any of the four final states. Any other state keeps it
                     // polling.
-                    while (status != JobStatus.FINISHED
-                            && status != JobStatus.EXPIRED
-                            && status != JobStatus.CANCELED
-                            && status != JobStatus.ERROR);
+                    while (status != JobStatus.SUCCEEDED
+                            && status != JobStatus.UNKNOWN
+                            && status != JobStatus.DELETED
+                            && status != JobStatus.FAILED);
                     return plan;
                 });
 

@@ -7,7 +7,6 @@ using System.Windows.Forms.DataVisualization.Charting;
 using System.Web.Services.Protocols;
 
 using com.pelrovia.jabba.clientbase;
-using com.pelrovia.jabba.clientbase.client;
 using com.pelrovia.jabba.clientbase.values;
 using com.pelrovia.xserver.xtour.wsclient;
 

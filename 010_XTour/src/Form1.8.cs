@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using com.pelrovia.jabba.clientbase.values;
 using com.pelrovia.xserver.xlocate.wsclient;
 using com.pelrovia.xserver.xtour.wsclient;
+using CTour = com.pelrovia.xserver.xtour.wsclient.CTour;
 using com.pelrovia.xserver.xroute.wsclient;
 using com.pelrovia.xserver.xmap.wsclient;
 using System.Windows.Forms.DataVisualization.Charting;

@@ -1,6 +1,5 @@
 namespace XTour
 {
-    using PolyHull;
     using Ptv.XServer.Controls.Map;
     using Ptv.XServer.Controls.Map.Controllers;
     using Ptv.XServer.Controls.Map.Layers;
@@ -11,25 +10,6 @@ namespace XTour
     using Ptv.XServer.Controls.Map.ShapeCreator.Controllers;
     using Ptv.XServer.Controls.Map.SurfaceMethods;
     using Ptv.XServer.Controls.Map.Utilities;
-    using PTV.Framework;
-    using PTV.XLocate.Clients.v2;
-    using PTV.XLocate.Requests.v2;
-    using PTV.XMap.Clients.v2;
-    using PTV.XMap.Requests.v2;
-    using PTV.XRoute.Clients.v2;
-    using PTV.XRoute.Requests.v2;
-    using PTV.XServerBase.Clients.v2;
-    using PTV.XServerBase.Requests.v2;
-    using PTV.XTour.Clients.v2;
-    using PTV.XTour.Enums.v2;
-    using PTV.XTour.Requests.v2;
-    using PTV.XTour.Responses.v2;
-    using PtvXTour = PTV.XTour.Types.v2;
-    using PTV.XTour.Types.v2;
-    using PTV.XTour.Visualization.v2;
-    using PTV.XTour.Visualization.v2.Enums;
-    using PTV.XTour.Visualization.v2.Helpers;
-    using ReUse;
     using System;
     using System.Drawing;
     using System.IO;
@@ -42,11 +22,7 @@ namespace XTour
     using Series = System.Windows.Forms.DataVisualization.Charting.Series;
     using Rectangle = System.Drawing.Rectangle;
     using Color = System.Drawing.Color;
-    using ModifiableParameters = PTV.XRoute.Types.v2.ModifiableParameters;
-    using CalculateRouteRequest = PTV.XRoute.Requests.v2.CalculateRouteRequest;
-    using CalculateRouteRequestParameters = PTV.XRoute.Requests.v2.CalculateRouteRequestParameters;
     using ICSharpCode.TextEditor.Document;
-    using PtvTypes = PTV.XTour.Types.v2;
 
     public partial class Form1
     {

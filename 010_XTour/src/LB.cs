@@ -7,7 +7,6 @@ using com.pelrovia.xserver.xtour.wsclient;
 using System.Windows.Forms.DataVisualization.Charting;
 using com.pelrovia.jabba.clientbase.wsclient;
 using System.Windows.Forms;
-using com.pelrovia.xserver.xbase.wsclient.registry;
 using com.pelrovia.xserver.common.wsclient;
 using Ptv.XServer.Controls.Map.Layers.Thematics;
 

@@ -17,6 +17,7 @@ using System.Windows.Media;
 using XTour.Properties;
 using Color = System.Windows.Media.Color;
 using Point = System.Windows.Point;
+using CTourEvent = com.pelrovia.xserver.xtour.wsclient.CTourEvent;
 
 namespace XTour
 {

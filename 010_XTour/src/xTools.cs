@@ -13,9 +13,6 @@ using Ptv.XServer.Controls.Map.Projections;
 
 using System.Xml.Serialization;
 
-using xlocate;
-using com.pelrovia.xserver.xrouteAndMapCommon;
-using com.pelrovia.xserver.xlocateandmap;
 using com.pelrovia.xserver.xtour.wsclient;
 
 namespace XTour
@@ -31,7 +28,7 @@ namespace XTour
             foreach (var s in chart.Series)
                 s.Points.Clear();
         }
-        public static void flush(Chart[] arrCharts)
+        public static void flush(params Chart[] arrCharts)
         {
             foreach (var c in arrCharts)
                 flush(c);
