@@ -64,7 +64,7 @@ namespace Stubs.Services
             Register(typeof(com.pelrovia.xserver.xterritory.wsclient.CXTerritorySessionWSStub), new XTerritoryService());
             // Register(typeof(com.pelrovia.xserver.xlocate.wsclient.CXLocateSessionWSStub), new XLocateService());
             Register(typeof(com.pelrovia.xserver.xroute.wsclient.CXRouteSessionWSStub), new XRouteService());
-            // Register(typeof(com.pelrovia.xserver.xtour.wsclient.CXTourSessionWSStub), new XTourService());
+            Register(typeof(com.pelrovia.xserver.xtour.wsclient.CXTourSessionWSStub), new XTourService());
         }
 
         /// <summary>Serves every [SoapDocumentMethod] of the stub with the handler's public method of
