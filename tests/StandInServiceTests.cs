@@ -199,7 +199,7 @@ namespace XTourSuite.Tests
     {
         static CTrackPosition[] Track()
         {
-            return new[] { 0, 1000, 3000 }.Select((x, i) => new CTrackPosition { _id = i, _timestamp = (i * 60000).ToString(), _coordinate = new CPoint { Point = new CPlainPoint { X = 1000000 + x, Y = 6000000 } } }).ToArray();
+            return new[] { 0, 1000, 3000 }.Select((x, i) => new CTrackPosition { _id = i, Timestamp = new DateTime(2026, 1, 1).AddMinutes(i), _coordinate = new CPoint { Point = new CPlainPoint { X = 1000000 + x, Y = 6000000 } } }).ToArray();
         }
 
         [Fact]

@@ -1,7 +1,7 @@
 // Part of the stand-in planning services: stands in for the map matching server (xmapmatch).
 // With no road network, each track position matches itself and the matched path is the straight
 // segment from the previous position; lengths are Geo distances, times come from the timestamps
-// (milliseconds or a date) or else from Geo.Seconds.
+// or else from Geo.Seconds.
 using System;
 using System.Globalization;
 using System.Linq;
@@ -39,12 +39,10 @@ namespace Stubs.Services
             throw new ServiceFault(typeof(XMapmatchException), "Track position " + p?._id + " has no coordinate");
         }
 
-        /// <summary>Seconds from a timestamp in milliseconds or as a date; null if neither.</summary>
+        /// <summary>Seconds of a timestamp (a date, as DateTimeHelper writes it); null if there is none.</summary>
         private static double? Seconds(string timestamp)
         {
-            long ms;
             DateTime t;
-            if (long.TryParse(timestamp, out ms)) return ms / 1000.0;
             if (DateTime.TryParse(timestamp, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal, out t)) return (t - DateTime.MinValue).TotalSeconds;
             return null;
         }

@@ -61,7 +61,7 @@ namespace Stubs.Services
                 CPoint reference = keep && t._referencePoint != null || centre == null ? t._referencePoint : centre._coordinate;
                 territories.Add(new CTerritory
                 {
-                    _id = t._id, _referencePoint = reference, _candidate = keep ? t._candidate : centre?._id,
+                    _id = t._id, _referencePoint = reference, _candidate = t._candidate,
                     _locationIds = members.Select(l => l._id).ToArray(),
                     _summary = new CTerritorySummary
                     {
@@ -110,8 +110,8 @@ namespace Stubs.Services
             Check(locations);
             if (territories == null || territories.Length == 0 || territories.Any(t => t?._id == null)) throw new ServiceFault(typeof(XTerritoryException), "Territories with ids are required");
             foreach (CTerritory t in territories.Where(t => t._referencePoint?.Point == null))
-                t._referencePoint = locations.FirstOrDefault(l => l._id == t._candidate)?._coordinate ?? Centre(locations.Where(l => l._territoryId == t._id || t._locationIds != null && t._locationIds.Contains(l._id)).ToArray())?._coordinate;
-            if (territories.Any(t => t._referencePoint == null)) throw new ServiceFault(typeof(XTerritoryException), "Every territory needs a reference point, candidate or locations");
+                t._referencePoint = Centre(locations.Where(l => l._territoryId == t._id || t._locationIds != null && t._locationIds.Contains(l._id)).ToArray())?._coordinate;
+            if (territories.Any(t => t._referencePoint == null)) throw new ServiceFault(typeof(XTerritoryException), "Every territory needs a reference point or locations");
             foreach (CLocation l in locations.Where(l => !stays(l)))
                 l._territoryId = territories.OrderBy(t => Geo.Distance(l._coordinate, t._referencePoint)).First()._id;
             return Result(locations, territories, keep, options, contents);
