@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using com.pelrovia.jabba.clientbase.values;
 using com.pelrovia.xserver.common.wsclient;
 using com.pelrovia.xserver.xtour.wsclient;
 using Xunit;
@@ -40,7 +41,9 @@ namespace XTourSuite.Tests
         public void RunPlanBasicTours_LeavesWhatTheVehicleCannotCarryUnscheduled_AndReportsEachJobState()
         {
             List<JobStatus> states = new List<JobStatus>();
-            CPlan plan = Client().RunPlanBasicTours(new CTransportOrder[] { Order(11, 8.01, 4), Order(12, 8.02, 4), Order(13, 8.03, 4) }, Depots, Fleet(Vehicle(1, 10)),
+            CVehicle oneTour = Vehicle(1, 10);
+            oneTour.Restrictions = new CVehicleRestrictions { MaxTourCountPerChain = new NullableInt(1) };
+            CPlan plan = Client().RunPlanBasicTours(new CTransportOrder[] { Order(11, 8.01, 4), Order(12, 8.02, 4), Order(13, 8.03, 4) }, Depots, Fleet(oneTour),
                 new CStandardParams(), null, new CWatchOptions(), job => states.Add(job.Status));
             Assert.Equal(new[] { 11, 12 }, plan.Chains.Single().Tours.Single().TourPoints.Where(p => p.Type == TourPointType.TransportPoint).Select(p => p.Id));
             Assert.Equal(new[] { 13 }, plan.Result.UnscheduledOrderIds);

@@ -293,6 +293,17 @@ namespace Stubs.Services
 
         /// <summary>The plan: the input tours kept, grown and new tours added greedily (unless the
         /// params only ask to calculate), then results and, where asked, the unscheduled orders analysed.</summary>
+        /// <summary>A vehicle's chain while it is planned: its depots, its input tours, its tours so far.</summary>
+        private class Chaining
+        {
+            public CVehicle V;
+            public CDepot From, To;
+            public List<Planned> Mine;
+            public readonly List<Run> Runs = new List<Run>();
+            public int Time;
+            public bool Done;
+        }
+
         private static CPlan Plan(Request r, JobStore.Progress progress)
         {
             List<Planned> given = Tours(r);
@@ -300,36 +311,33 @@ namespace Stubs.Services
             bool grow = !(r.Params is CCalculationParams);
             int maxTours = Or(r.Params?.Restrictions?.MaxTourCount, int.MaxValue), tourCount = 0;
             int nextId = given.Select(t => t.Tour.Id).DefaultIfEmpty(0).Max() + 1;
-            List<CChain> chains = new List<CChain>();
-            foreach (CVehicle v in r.Vehicles)
-            {
-                CDepot from = r.Depot(v, v.DepotIdStart), to = r.Depot(v, v.DepotIdEnd);
-                List<Planned> mine = given.Where(t => t.Vehicle == v).ToList();
-                List<Run> runs = new List<Run>();
-                int time = VehicleStart(v), perChain = Or(v.Restrictions?.MaxTourCountPerChain, 1);
-                for (int i = 0; i < mine.Count || (grow && i < perChain && tourCount < maxTours); i++)
+            List<Chaining> vehicles = r.Vehicles.Select(v => new Chaining { V = v, From = r.Depot(v, v.DepotIdStart), To = r.Depot(v, v.DepotIdEnd), Mine = given.Where(t => t.Vehicle == v).ToList(), Time = VehicleStart(v) }).ToList();
+            // Round by round, each vehicle drives its next tour, so the work spreads over the fleet.
+            for (int i = 0; vehicles.Any(c => !c.Done); i++)
+                foreach (Chaining c in vehicles.Where(x => !x.Done))
                 {
-                    if (progress != null && progress.Stopped) break;
-                    CTour template = i < mine.Count ? mine[i].Tour : new CTour { Id = nextId++, Description = "Tour of vehicle " + v.Id };
-                    List<CTransportDepot> orders = i < mine.Count ? mine[i].Orders : new List<CTransportDepot>();
+                    CVehicle v = c.V;
+                    bool isGiven = i < c.Mine.Count;
+                    if (progress != null && progress.Stopped || !isGiven && (!grow || i >= Or(v.Restrictions?.MaxTourCountPerChain, int.MaxValue) || tourCount >= maxTours)) { c.Done = true; continue; }
+                    CTour template = isGiven ? c.Mine[i].Tour : new CTour { Id = nextId++, Description = "Tour of vehicle " + v.Id };
+                    List<CTransportDepot> orders = isGiven ? c.Mine[i].Orders : new List<CTransportDepot>();
                     while (grow)
                     {
-                        CPoint here = orders.Count > 0 ? orders[orders.Count - 1].TransportPoint.Location : from.Location;
+                        CPoint here = orders.Count > 0 ? orders[orders.Count - 1].TransportPoint.Location : c.From.Location;
                         CTransportDepot next = open.OrderBy(o => Geo.Distance(here, o.TransportPoint.Location))
-                            .FirstOrDefault(o => Drive(r, v, from, to, orders.Concat(new[] { o }).ToList(), template, runs.Count, time).Feasible);
+                            .FirstOrDefault(o => Drive(r, v, c.From, c.To, orders.Concat(new[] { o }).ToList(), template, c.Runs.Count, c.Time).Feasible);
                         if (next == null) break;
                         orders.Add(next);
                         open.Remove(next);
                     }
-                    if (orders.Count == 0) { if (i >= mine.Count) break; continue; }
-                    Run run = Drive(r, v, from, to, orders, template, runs.Count, time);
-                    runs.Add(run);
+                    if (orders.Count == 0) { c.Done = !isGiven; continue; }
+                    Run run = Drive(r, v, c.From, c.To, orders, template, c.Runs.Count, c.Time);
+                    c.Runs.Add(run);
                     tourCount++;
-                    time = run.End + Or(v.IntermediatePeriod, 0);
+                    c.Time = run.End + Or(v.IntermediatePeriod, 0);
                     if (progress != null) progress.Value = new CPlanProgress { Action = tourCount + " tours, " + (r.Orders.Count - open.Count) + " of " + r.Orders.Count + " orders scheduled" };
                 }
-                if (runs.Count > 0) chains.Add(Chain(r, v, runs));
-            }
+            List<CChain> chains = vehicles.Where(c => c.Runs.Count > 0).Select(c => Chain(r, c.V, c.Runs)).ToList();
             CPlanResult result = new CPlanResult
             {
                 TotalTourCount = tourCount,
