@@ -1,9 +1,10 @@
 // Part of the stand-in planning services: stands in for the tour planning server (xtour).
 // Tours are built greedily, round by round over the fleet: each vehicle's next tour leaves its depot
-// and drives on to the nearest order that still fits (capacities, the vehicle's and the plan's tour limits, opening and operating
-// intervals, depots, exclusions and requirements), and returns to its end depot when none does;
-// what fits no vehicle stays unscheduled. Tours of the input plan keep their orders. Distances and
-// times are straight lines (Geo), scaled by the request's direct distance factor and velocity.
+// and drives on to the nearest order that still fits (capacities, the vehicle's and the plan's tour
+// limits, opening and operating intervals, depots, exclusions and requirements), and returns to its
+// end depot when none does; what fits no vehicle stays unscheduled. Tours of the input plan keep
+// their orders. Distances and times are straight lines (Geo), scaled by the request's direct distance
+// factor and velocity.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
