@@ -62,7 +62,7 @@ namespace Stubs.Services
             Register(typeof(com.pelrovia.xserver.xmap.wsclient.CXMapSessionWSStub), new XMapService());
             Register(typeof(com.pelrovia.xserver.xmapmatch.wsclient.CXMapmatchSessionWSStub), new XMapmatchService());
             Register(typeof(com.pelrovia.xserver.xterritory.wsclient.CXTerritorySessionWSStub), new XTerritoryService());
-            // Register(typeof(com.pelrovia.xserver.xlocate.wsclient.CXLocateSessionWSStub), new XLocateService());
+            Register(typeof(com.pelrovia.xserver.xlocate.wsclient.CXLocateSessionWSStub), new XLocateService());
             Register(typeof(com.pelrovia.xserver.xroute.wsclient.CXRouteSessionWSStub), new XRouteService());
             Register(typeof(com.pelrovia.xserver.xtour.wsclient.CXTourSessionWSStub), new XTourService());
         }
