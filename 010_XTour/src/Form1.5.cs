@@ -16,10 +16,6 @@ using CTour = com.pelrovia.xserver.xtour.wsclient.CTour;
 
 using Ptv.XServer.Controls.Map;
 using Ptv.XServer.Controls.Map.Layers;
-using Ptv.XServer.Controls.Map.ObjectInfos;
-using Ptv.XServer.Controls.Map.Layers.Display;
-using Ptv.XServer.Controls.Map.Layers.Enums;
-using mapb = Ptv.XServer.Controls.Map.Layers.Display.Basic;
 using System.Linq;
 
 namespace XTour

@@ -1,15 +1,7 @@
 namespace XTour
 {
     using Ptv.XServer.Controls.Map;
-    using Ptv.XServer.Controls.Map.Controllers;
     using Ptv.XServer.Controls.Map.Layers;
-    using Ptv.XServer.Controls.Map.Layers.Overlays;
-    using Ptv.XServer.Controls.Map.Layers.Markers;
-    using Ptv.XServer.Controls.Map.Layers.Routes;
-    using Ptv.XServer.Controls.Map.ShapeCreator;
-    using Ptv.XServer.Controls.Map.ShapeCreator.Controllers;
-    using Ptv.XServer.Controls.Map.SurfaceMethods;
-    using Ptv.XServer.Controls.Map.Utilities;
     using System;
     using System.Drawing;
     using System.IO;

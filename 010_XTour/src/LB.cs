@@ -8,7 +8,6 @@ using System.Windows.Forms.DataVisualization.Charting;
 using com.pelrovia.jabba.clientbase.wsclient;
 using System.Windows.Forms;
 using com.pelrovia.xserver.common.wsclient;
-using Ptv.XServer.Controls.Map.Layers.Thematics;
 
 namespace XTour {
     /// <summary>

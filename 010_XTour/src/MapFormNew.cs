@@ -18,6 +18,7 @@ using XTour.Properties;
 using Color = System.Windows.Media.Color;
 using Point = System.Windows.Point;
 using CTourEvent = com.pelrovia.xserver.xtour.wsclient.CTourEvent;
+using CTour = com.pelrovia.xserver.xtour.wsclient.CTour;
 
 namespace XTour
 {

@@ -6,10 +6,6 @@ using Ptv.XServer.Controls.Map.Layers.Shapes;
 using Ptv.XServer.Controls.Map.Symbols;
 using Ptv.XServer.Controls.Map;
 using Ptv.XServer.Controls.Map.Layers;
-using Ptv.XServer.Controls.Map.Layers.ObjectItems;
-using Ptv.XServer.Controls.Map.Layers.ObjectProviders;
-using Ptv.XServer.Controls.Map.ObjectItems;
-using Ptv.XServer.Controls.Map.Projections;
 
 using System.Xml.Serialization;
 

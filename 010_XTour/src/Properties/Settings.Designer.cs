@@ -1,8 +1,9 @@
 // Settings of XTour, with the keys the forms read (each property's default is its value).
+// Public so that the tests can point the service URLs at the stand-in before they start Form1.
 namespace XTour.Properties {
 
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
+    public sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
 
         private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
 
@@ -1101,7 +1102,7 @@ namespace XTour.Properties {
         }
 
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("100;100;100;100;100")]
+        [global::System.Configuration.DefaultSettingValueAttribute("12;12;12;12;12")]
         public string Vehicle_Capacities {
             get {
                 return ((string)(this["Vehicle_Capacities"]));
