@@ -48,6 +48,7 @@ namespace XTourSuite.Tests
             Assert.Equal(new[] { 11, 12 }, plan.Chains.Single().Tours.Single().TourPoints.Where(p => p.Type == TourPointType.TransportPoint).Select(p => p.Id));
             Assert.Equal(new[] { 13 }, plan.Result.UnscheduledOrderIds);
             Assert.Equal(8, plan.Chains[0].Tours[0].Result.MaxQuantities.Quantities[0]);
+            Assert.Equal(new[] { 0 }, plan.Chains[0].Tours[0].Result.PickupQuantities.Quantities);
             Assert.Equal(JobStatus.SUCCEEDED, states.Last());
             Assert.All(states.Take(states.Count - 1), s => Assert.True(s == JobStatus.QUEUING || s == JobStatus.RUNNING));
         }

@@ -37,7 +37,7 @@ namespace Stubs.Services
             public CVehicle[] Vehicles;
             public CPlanningParams Params;
             public CPlan Input;
-            public int Stays;
+            public int Stays, Dimensions;
             public bool[] StayPattern;
             public double StayCost;
 
@@ -97,6 +97,7 @@ namespace Stubs.Services
                 if (r.Orders.ContainsKey(td.Id)) throw Bad("Order id " + td.Id + " is given twice");
                 td.TransportPoint.Location = Located(td.TransportPoint.Location, "Order " + td.Id);
                 r.Orders[td.Id] = td;
+                r.Dimensions = Math.Max(r.Dimensions, Math.Max(td.DeliveryQuantities?.Quantities?.Length ?? 0, td.PickupQuantities?.Quantities?.Length ?? 0));
             }
             foreach (CVehicle v in r.Vehicles)
             {
@@ -154,8 +155,8 @@ namespace Stubs.Services
         {
             Run run = new Run();
             int[] capacity = v.Capacities?.Capacities?.FirstOrDefault()?.Quantities;
-            int[] load = orders.Aggregate(new int[0], (s, o) => Add(s, o.DeliveryQuantities, 1));
-            int[] peak = load, delivered = load, picked = new int[0];
+            int[] load = orders.Aggregate(new int[r.Dimensions], (s, o) => Add(s, o.DeliveryQuantities, 1));
+            int[] peak = load, delivered = load, picked = new int[r.Dimensions];
             CInterval[] operating = (v.OperatingIntervals ?? new CInterval[0]).OrderBy(i => i.From).ToArray();
             int time = Math.Max(start, Or(template?.StartTimeEarliest, start));
             int day = Array.FindIndex(operating, i => i.Till >= time);
