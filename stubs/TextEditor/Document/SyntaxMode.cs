@@ -29,25 +29,41 @@ namespace ICSharpCode.TextEditor.Document
             rules = new Regex(string.Join("|", alternatives), RegexOptions.Multiline);
         }
 
-        /// <summary>The text as RTF, each rule's matches in the rule's colour (colour table entry rule + 1).</summary>
-        public string ToRtf(string text)
+        /// <summary>
+        /// The matches of the rules in the text that start before <paramref name="limit"/>, each with
+        /// its rule's colour.
+        /// </summary>
+        public IEnumerable<KeyValuePair<Match, Color>> Runs(string text, int limit)
+        {
+            for (Match m = rules.Match(text); m.Success && m.Index < limit; m = m.NextMatch())
+            {
+                if (m.Length == 0)
+                    continue;
+                int rule = 0;
+                while (!m.Groups["r" + rule].Success)
+                    rule++;
+                yield return new KeyValuePair<Match, Color>(m, colours[rule]);
+            }
+        }
+
+        /// <summary>
+        /// The text as RTF in one colour table, each rule's matches that start before
+        /// <paramref name="limit"/> in the rule's colour (entry rule + 1), the rest plain.
+        /// </summary>
+        public string ToRtf(string text, int limit)
         {
             var rtf = new StringBuilder(@"{\rtf1\ansi{\colortbl ;");
             foreach (Color c in colours)
                 rtf.Append(@"\red" + c.R + @"\green" + c.G + @"\blue" + c.B + ";");
             rtf.Append("}");
             int done = 0;
-            foreach (Match m in rules.Matches(text))
+            foreach (KeyValuePair<Match, Color> run in Runs(text, limit))
             {
-                if (m.Length == 0)
-                    continue;
+                Match m = run.Key;
                 Append(rtf, text, done, m.Index);
-                int rule = 0;
-                while (!m.Groups["r" + rule].Success)
-                    rule++;
-                rtf.Append(@"\cf" + (rule + 1) + " ");
+                rtf.Append(@"{\cf" + (colours.IndexOf(run.Value) + 1) + " ");
                 Append(rtf, text, m.Index, m.Index + m.Length);
-                rtf.Append(@"\cf0 ");
+                rtf.Append("}");
                 done = m.Index + m.Length;
             }
             Append(rtf, text, done, text.Length);
