@@ -108,17 +108,6 @@ namespace XTour
                 
                 // The chain list's handler reads this field when nothing is selected.
                 this.plan = plan;
-                // initialization
-                lbxChains.Items.Clear();
-                lbxChains.Items.AddRange(plan.Chains);
-                if ((plan.Chains != null) && (plan.Chains.Length > 0))
-                {
-                    lbxChains.SelectedIndex = 0;
-                    // The handler ignores its arguments and reads the selected item, so the chain
-                    // passed here has no effect.
-                    lbxChains_SelectedIndexChanged(plan.Chains[0], null);
-                }
-
                 // Only the points are cleared. The series stay, so the names and types set in the
                 // constructor remain.
                 if (lstCharts.Count > 0)
@@ -135,6 +124,17 @@ namespace XTour
                             }
                         }
                     }
+                }
+
+                // initialization, after the clearing, which would empty the chain's chart
+                lbxChains.Items.Clear();
+                lbxChains.Items.AddRange(plan.Chains);
+                if ((plan.Chains != null) && (plan.Chains.Length > 0))
+                {
+                    lbxChains.SelectedIndex = 0;
+                    // The handler ignores its arguments and reads the selected item, so the chain
+                    // passed here has no effect.
+                    lbxChains_SelectedIndexChanged(plan.Chains[0], null);
                 }
 
                 if ((plan.Chains != null) && (plan.Chains.Length > 0))

@@ -49,8 +49,8 @@ namespace XTour
             CImageInfo imageInfo = new CImageInfo
             {
                 Format = ImageFileFormat.PNG,
-                Width = pbxMap.ClientSize.Width,
-                Height = pbxMap.ClientSize.Height
+                Width = ClientSize.Width,
+                Height = ClientSize.Height
             };
             CMap map = svcMap.RenderMap(mapSection, mapParams, imageInfo, layers, true);
             pbxMap.Image = System.Drawing.Image.FromStream(new MemoryStream(map.Image.RawImage));

@@ -47,8 +47,8 @@ namespace XTour
             lstProgressHistory.Add(line);
 
             labStatus.Text = "Job " + job.Id + ": " + line;
-            lbxProgressHistory.DataSource = null;
-            lbxProgressHistory.DataSource = lstProgressHistory;
+            lbxProgressHistory.Items.Clear();
+            lbxProgressHistory.Items.AddRange(lstProgressHistory.ToArray());
             lbxProgressHistory.SelectedIndex = lstProgressHistory.Count - 1;
         }
 

@@ -982,7 +982,7 @@ namespace XTour.Properties {
         }
 
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("-1")]
+        [global::System.Configuration.DefaultSettingValueAttribute("3")]
         public int Stops_DeliveriesPickups {
             get {
                 return ((int)(this["Stops_DeliveriesPickups"]));

@@ -1,0 +1,260 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace XTourSuite.Tests
+{
+    /// <summary>
+    /// XTour's main window as Program starts it (new Form1()), its service URLs pointed at the
+    /// in-process stand-in; each test does one job from the window and reads what the window shows.
+    /// </summary>
+    public class XTourAppTests : IDisposable
+    {
+        private readonly XTour.Form1 form;
+        private int messageBoxes;
+
+        public XTourAppTests()
+        {
+            foreach (string svc in new[] { "XLocate", "XMap", "XRoute", "XTour" })
+                XTour.Properties.Settings.Default["Business_" + svc + "_Url"] = StandIn.Server;
+            // Form1 reads its editors' syntax modes beside the program that runs it: here the test host.
+            string syntax = Path.Combine(Application.StartupPath, "Syntax");
+            if (!Directory.Exists(syntax))
+            {
+                Directory.CreateDirectory(syntax);
+                foreach (string mode in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Syntax")))
+                    File.Copy(mode, Path.Combine(syntax, Path.GetFileName(mode)));
+            }
+            form = new XTour.Form1();
+            form.Show();
+            Application.DoEvents();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                f.Dispose();
+        }
+
+        private T Get<T>(string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Shows the control's tab page, clicks it and pumps messages until the job's button
+        /// leaves its "busy" colour; message boxes that come up are counted and closed.</summary>
+        private void Click(string name)
+        {
+            var button = Get<Button>(name);
+            for (Control c = button; c != null; c = c.Parent)
+                if (c is TabPage page)
+                    ((TabControl)page.Parent).SelectedTab = page;
+            Application.DoEvents();
+            var closer = new Timer { Interval = 200 };
+            closer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToArray())
+                {
+                    messageBoxes++;
+                    box.Close();
+                }
+            };
+            closer.Start();
+            button.PerformClick();
+            DateTime end = DateTime.Now.AddSeconds(60);
+            while ((button.BackColor == Color.Yellow || button.BackColor == Color.LightYellow) && DateTime.Now < end)
+                Application.DoEvents();
+            closer.Stop();
+        }
+
+        private string[] Nodes(string tree)
+        {
+            return Get<TreeView>(tree).Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).Select(n => n.Text).ToArray();
+        }
+
+        [Fact]
+        public void MainWindowOpensWithItsTabsChartsAndEditors()
+        {
+            Assert.Equal(13, Get<TabControl>("tabXTerritory").TabPages.Count);
+            Assert.Equal("History", Get<TabControl>("tabXTerritory").TabPages[12].Text);
+            Assert.Equal(7, form.Controls.Find("chartHistoryKpis", true).Length
+                + new[] { "chartOrderEffectiveness", "chartCalculationTimes", "chartMonitor_Orders", "chartMonitor_Vehicles",
+                    "chartMonitor_ChainResult_DrivingPeriods", "chartMonitor_ChainResult_Distances" }.Count(n => form.Controls.Find(n, true).Length == 1));
+            Assert.Equal("", Get<Control>("tecRequest").Text);
+        }
+
+        [Theory]
+        [InlineData("rbStandardParams")]
+        [InlineData("rbBalancingParams")]
+        [InlineData("rbAreaParams")]
+        [InlineData("rbVehicleSchedulingParams")]
+        [InlineData("rbAmendingParams")]
+        [InlineData("rbOvernightParams")]
+        public void PlanPlansWithEachParameterType(string parameterType)
+        {
+            Get<RadioButton>(parameterType).Checked = true;
+
+            Click("button1");
+
+            Assert.Equal(0, messageBoxes);
+            Assert.Equal(Color.LightGreen, Get<Button>("button1").BackColor);
+            Assert.Contains(Nodes("tvResultPlan"), n => n.StartsWith("Vehicle = "));
+            Assert.True(Get<DataGridView>("dgvAddresses").Rows.Count > 1);
+            Assert.EndsWith(" sec", form.Text);
+            if (parameterType != "rbOvernightParams")
+            {
+                Assert.Equal(1, Get<DataGridView>("dgvHistory").Rows.Count);
+                Assert.Contains("\"Chains\"", Get<Control>("tecResponse").Text);
+            }
+        }
+
+        [Fact]
+        public void PlanWithCalculationParamsCalculatesTheRecycledPlan()
+        {
+            Click("button1");
+            Get<CheckBox>("cbxRecyclePlan").Checked = true;
+            Get<RadioButton>("rbCalculationParams").Checked = true;
+
+            Click("button1");
+
+            Assert.Equal(0, messageBoxes);
+            Assert.Equal(2, Get<DataGridView>("dgvHistory").Rows.Count);
+            Assert.Contains(Nodes("tvResultPlan"), n => n.StartsWith("Vehicle = "));
+        }
+
+        [Fact]
+        public void PlanWithUnscheduledOrderAnalysisParamsShowsTheAnalysis()
+        {
+            Get<RadioButton>("rbUnscheduledOrderAnalysisParams").Checked = true;
+
+            Click("button1");
+
+            Assert.Equal(0, messageBoxes);
+            Assert.Equal(new[] { "1000 RestrictionViolation", "1001 RestrictionViolation" }, Nodes("tvResultPlan").Skip(1).ToArray());
+            var analysis = Application.OpenForms.OfType<XTour.UnscheduledOrderAnalysisForm>().Single();
+            Assert.Equal(2, ((DataGridView)analysis.Controls.Find("dgvResults", true).Single()).Rows.Count);
+        }
+
+        [Fact]
+        public void EmptyVehicleCountPlansWithOneVehicle()
+        {
+            Get<TextBox>("tbxVehicles_Count").Text = "";
+
+            Click("button1");
+
+            Assert.Equal(new[] { "Vehicle = 1" }, Nodes("tvResultPlan").Where(n => n.StartsWith("Vehicle = ")).ToArray());
+        }
+
+        [Fact]
+        public void NonNumericServicePeriodEndsPlanInAMessageAndARedButton()
+        {
+            Get<TextBox>("tbxServicePeriod").Text = "five minutes";
+
+            Click("button1");
+
+            Assert.Equal(1, messageBoxes);
+            Assert.Equal(Color.Red, Get<Button>("button1").BackColor);
+            Assert.Empty(Get<TreeView>("tvResultPlan").Nodes);
+        }
+
+        [Fact]
+        public void CheckAllColoursEachServiceByItsAnswer()
+        {
+            Get<TextBox>("tbxRouteUrl").Text = "127.0.0.1:1";
+
+            Click("btnCheckAll");
+
+            Assert.Equal(Color.LightGreen, Get<TextBox>("tbxLocateUrl").BackColor);
+            Assert.Equal(Color.LightGreen, Get<TextBox>("tbxMapUrl").BackColor);
+            Assert.Equal(Color.LightGreen, Get<TextBox>("tbxTourUrl").BackColor);
+            Assert.Equal(Color.Red, Get<TextBox>("tbxRouteUrl").BackColor);
+            Assert.Equal(Color.Red, Get<Button>("btnCheckAll").BackColor);
+        }
+
+        [Fact]
+        public void MonitorWatchesAJobByItsIdThenStopsAndDeletesIt()
+        {
+            Click("button1");
+            string status = Application.OpenForms.OfType<XTour.ProgressForm>().Single().Controls.Find("labStatus", true).Single().Text;
+            Get<TextBox>("tbxMonitor_JobId").Text = status.Substring(4, status.IndexOf(':') - 4);
+
+            Click("btnMonitorJob");
+            Click("btnStopJob");
+            Click("btnDeleteJob");
+
+            Assert.Equal(Color.LightGreen, Get<Button>("btnMonitorJob").BackColor);
+            Assert.Equal(2, Get<DataGridView>("dgvHistory").Rows.Count);
+            Assert.Equal(2, Application.OpenForms.OfType<XTour.DiagramForm>().Count());
+            Assert.Equal(Color.LightGreen, Get<Button>("btnStopJob").BackColor);
+            Assert.Equal(Color.LightGreen, Get<Button>("btnDeleteJob").BackColor);
+            Click("btnDeleteJob");
+            Assert.Equal(Color.Red, Get<Button>("btnDeleteJob").BackColor);
+        }
+
+        [Fact]
+        public void ChoosingAChainShowsItsStopsAndTourEvents()
+        {
+            Click("button1");
+
+            Get<ListBox>("lbxMonitor_Chains").SelectedIndex = 0;
+
+            Assert.True(Get<DataGridView>("dgvMonitor_SelectedChain").Rows.Count > 2);
+            Assert.True(Get<DataGridView>("dgvMonitor_TourEvents").Rows.Count > 2);
+        }
+
+        [Fact]
+        public void FlushEmptiesTheHistory()
+        {
+            Click("button1");
+            Click("btnFlush");
+
+            Assert.Empty(Get<DataGridView>("dgvHistory").Rows);
+            Assert.Empty(Get<System.Windows.Forms.DataVisualization.Charting.Chart>("chartHistoryKpis").Series["TourCount"].Points);
+        }
+
+        [Fact]
+        public void SnippetResetRestoresTheProfileSnippet()
+        {
+            Get<TextBox>("tbxProfileXMLSnippet").Text = "<Profile/>";
+
+            Click("btnSnippetReset");
+
+            Assert.Equal(XTour.Properties.Settings.Default.XMLSnippet, Get<TextBox>("tbxProfileXMLSnippet").Text);
+        }
+
+        [Fact]
+        public void DriverRuleBoxEnablesItsGroupAndSetsTheDriverSettings()
+        {
+            Get<CheckBox>("cbxDriverRegulations_BreakRule").Checked = true;
+
+            Click("button1");
+
+            Assert.True(Get<GroupBox>("gbxDriverRegulations_BreakRule").Enabled);
+            Assert.Contains("\"BreakRuleActive\": true", Get<Control>("tecRequest").Text);
+        }
+
+        [Fact]
+        public void PlanAndDiagramWindowsShowTheChosenPart()
+        {
+            Click("button1");
+            var planForm = Application.OpenForms.OfType<XTour.PlanForm>().Single();
+            var grid = (DataGridView)planForm.Controls.Find("dataGridView", true).Single();
+            var wholePlan = (ToolStripMenuItem)((MenuStrip)planForm.Controls.Find("msChains", true).Single()).Items[0];
+            var chain = (ToolStripMenuItem)wholePlan.DropDownItems[0];
+            var chartQuantityOverTime = (System.Windows.Forms.DataVisualization.Charting.Chart)Application.OpenForms.OfType<XTour.DiagramForm>().Single().Controls.Find("chartQuantityOverTime", true).Single();
+
+            chain.PerformClick();
+            Assert.Equal(chain.DropDownItems.Count - 2, grid.Rows.Count);
+            chain.DropDownItems[0].PerformClick();
+            Assert.Equal(int.Parse(chain.DropDownItems[0].Text.Split(' ')[3]) + 2, grid.Rows.Count); // its stops between leaving and reaching the depot
+            chain.DropDownItems[chain.DropDownItems.Count - 1].PerformClick();
+            Assert.True(grid.Rows.Count > 2);
+            Assert.True(chartQuantityOverTime.Series[0].Points.Count > 2);
+            ((ListBox)chartQuantityOverTime.FindForm().Controls.Find("lbxChains", true).Single()).SelectedIndex = 1;
+            Assert.True(chartQuantityOverTime.Series[0].Points.Count > 2);
+        }
+    }
+}
