@@ -246,10 +246,15 @@ namespace XTourSuite.Tests
             var chain = (ToolStripMenuItem)wholePlan.DropDownItems[0];
             var chartQuantityOverTime = (System.Windows.Forms.DataVisualization.Charting.Chart)Application.OpenForms.OfType<XTour.DiagramForm>().Single().Controls.Find("chartQuantityOverTime", true).Single();
 
+            wholePlan.PerformClick();
+            Assert.Equal(wholePlan.DropDownItems.Count, grid.Rows.Count);
             chain.PerformClick();
             Assert.Equal(chain.DropDownItems.Count - 2, grid.Rows.Count);
             chain.DropDownItems[0].PerformClick();
             Assert.Equal(int.Parse(chain.DropDownItems[0].Text.Split(' ')[3]) + 2, grid.Rows.Count); // its stops between leaving and reaching the depot
+            ((ToolStripMenuItem)wholePlan.Owner.Items[wholePlan.Owner.Items.Count - 1]).DropDownItems[1].PerformClick();
+            chain.DropDownItems[0].PerformClick();
+            Assert.Equal(18, grid.Columns.Count); // the field service columns
             chain.DropDownItems[chain.DropDownItems.Count - 1].PerformClick();
             Assert.True(grid.Rows.Count > 2);
             Assert.True(chartQuantityOverTime.Series[0].Points.Count > 2);
