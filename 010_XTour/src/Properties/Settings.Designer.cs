@@ -422,7 +422,7 @@ namespace XTour.Properties {
         }
 
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public bool GUI_EXPERT_MODE {
             get {
                 return ((bool)(this["GUI_EXPERT_MODE"]));
