@@ -142,10 +142,16 @@ namespace XTourSuite.Tests
         public void EmptyVehicleCountPlansWithOneVehicle()
         {
             Get<TextBox>("tbxVehicles_Count").Text = "";
+            Get<TextBox>("tbxV_maxTourCountPerChain").Text = "1";
 
             Click("button1");
 
             Assert.Equal(new[] { "Vehicle = 1" }, Nodes("tvResultPlan").Where(n => n.StartsWith("Vehicle = ")).ToArray());
+            var planForm = Application.OpenForms.OfType<XTour.PlanForm>().Single();
+            ((MenuStrip)planForm.Controls.Find("msChains", true).Single()).Items[1].PerformClick(); // "unscheduledOrders"
+            string[] unscheduled = Get<TextBox>("tbxMonitor_unscheduledOrderIds").Text.Split(';');
+            Assert.True(unscheduled.Length > 1);
+            Assert.Equal(unscheduled.Length, ((DataGridView)planForm.Controls.Find("dataGridView", true).Single()).Rows.Count);
         }
 
         [Fact]
