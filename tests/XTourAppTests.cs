@@ -80,10 +80,11 @@ namespace XTourSuite.Tests
         {
             Assert.Equal(13, Get<TabControl>("tabXTerritory").TabPages.Count);
             Assert.Equal("History", Get<TabControl>("tabXTerritory").TabPages[12].Text);
-            Assert.Equal(7, form.Controls.Find("chartHistoryKpis", true).Length
-                + new[] { "chartOrderEffectiveness", "chartCalculationTimes", "chartMonitor_Orders", "chartMonitor_Vehicles",
-                    "chartMonitor_ChainResult_DrivingPeriods", "chartMonitor_ChainResult_Distances" }.Count(n => form.Controls.Find(n, true).Length == 1));
-            Assert.Equal("", Get<Control>("tecRequest").Text);
+            Assert.Equal(7, new[] { "chartHistoryKpis", "chartOrderEffectiveness", "chartCalculationTimes", "chartMonitor_Orders",
+                "chartMonitor_Vehicles", "chartMonitor_ChainResult_DrivingPeriods", "chartMonitor_ChainResult_Distances" }
+                .Count(n => form.Controls.Find(n, true).Single() is System.Windows.Forms.DataVisualization.Charting.Chart));
+            Assert.IsType<ICSharpCode.TextEditor.TextEditorControl>(Get<Control>("tecRequest"));
+            Assert.Equal("", Get<Control>("tecResponse").Text);
         }
 
         [Theory]
