@@ -189,15 +189,15 @@ namespace XTourSuite.Tests
             Get<TextBox>("tbxMonitor_JobId").Text = status.Substring(4, status.IndexOf(':') - 4);
 
             Click("btnMonitorJob");
-            Click("btnStopJob");
-            Click("btnDeleteJob");
+            Get<Button>("btnStopJob").PerformClick();
+            Get<Button>("btnDeleteJob").PerformClick();
 
             Assert.Equal(Color.LightGreen, Get<Button>("btnMonitorJob").BackColor);
             Assert.Equal(2, Get<DataGridView>("dgvHistory").Rows.Count);
             Assert.Equal(2, Application.OpenForms.OfType<XTour.DiagramForm>().Count());
-            Assert.Equal(Color.LightGreen, Get<Button>("btnStopJob").BackColor);
-            Assert.Equal(Color.LightGreen, Get<Button>("btnDeleteJob").BackColor);
-            Click("btnDeleteJob");
+            Assert.Equal(Color.Yellow, Get<Button>("btnStopJob").BackColor);
+            Assert.Equal(Color.Yellow, Get<Button>("btnDeleteJob").BackColor);
+            Get<Button>("btnDeleteJob").PerformClick();
             Assert.Equal(Color.Red, Get<Button>("btnDeleteJob").BackColor);
         }
 

@@ -237,7 +237,7 @@ namespace XTour
                 // The job id is taken as typed in the text box, without checks here.
                 this.svcTour.StopJob(this.tbxMonitor_JobId.Text);
 
-                this.btnStopJob.BackColor = Color.LightGreen;
+                this.btnStopJob.BackColor = Color.Yellow;
                 this.btnStopJob.Update();
             }
             catch (Exception)
@@ -258,7 +258,7 @@ namespace XTour
                 // The job id is taken as typed in the text box, without checks here.
                 this.svcTour.DeleteJob(this.tbxMonitor_JobId.Text);
 
-                this.btnDeleteJob.BackColor = Color.LightGreen;
+                this.btnDeleteJob.BackColor = Color.Yellow;
                 this.btnDeleteJob.Update();
             }
             catch (Exception)
