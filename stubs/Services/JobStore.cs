@@ -167,3 +167,24 @@ namespace Stubs.Services
         }
     }
 }
+
+namespace Stubs.Services
+{
+    /// <summary>
+    /// The job-control operations (watchJob, stopJob, deleteJob) that every job-running stub has, over
+    /// the service's own JobStore; the host finds these inherited methods by name like any other.
+    /// </summary>
+    public abstract class JobService
+    {
+        protected readonly JobStore jobs;
+
+        protected JobService(Type exceptionType)
+        {
+            jobs = new JobStore(exceptionType);
+        }
+
+        public CJob WatchJob(string id, CWatchOptions watchOptions, com.pelrovia.jabba.clientbase.wsclient.CallerContext context) { return jobs.Watch(id, watchOptions); }
+        public CJob StopJob(string id, com.pelrovia.jabba.clientbase.wsclient.CallerContext context) { return jobs.Stop(id); }
+        public CJob DeleteJob(string id, com.pelrovia.jabba.clientbase.wsclient.CallerContext context) { return jobs.Delete(id); }
+    }
+}

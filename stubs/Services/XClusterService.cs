@@ -11,9 +11,9 @@ using com.pelrovia.xserver.xcluster.wsclient;
 
 namespace Stubs.Services
 {
-    public class XClusterService
+    public class XClusterService : JobService
     {
-        private readonly JobStore jobs = new JobStore(typeof(XClusterException));
+        public XClusterService() : base(typeof(XClusterException)) { }
         private int running;
 
         /// <summary>Group (0..k-1) of each order (Geo.Fill by quantity, at least 1 each).</summary>
@@ -165,8 +165,5 @@ namespace Stubs.Services
         public CClusterPlan FetchClusterPlan(string id, CallerContext context) { return jobs.Fetch<CClusterPlan>(id); }
         public CWeekPlan FetchWeekPlan(string id, CallerContext context) { return jobs.Fetch<CWeekPlan>(id); }
         public CMultiWeeksPlan FetchMultiWeeksPlan(string id, CallerContext context) { return jobs.Fetch<CMultiWeeksPlan>(id); }
-        public CJob WatchJob(string id, CWatchOptions watchOptions, CallerContext context) { return jobs.Watch(id, watchOptions); }
-        public CJob StopJob(string id, CallerContext context) { return jobs.Stop(id); }
-        public CJob DeleteJob(string id, CallerContext context) { return jobs.Delete(id); }
     }
 }

@@ -13,7 +13,7 @@ using com.pelrovia.xserver.xdima.wsclient;
 
 namespace Stubs.Services
 {
-    public class XDimaService
+    public class XDimaService : JobService
     {
         private class Dima
         {
@@ -25,7 +25,7 @@ namespace Stubs.Services
         }
 
         private readonly Dictionary<int, Dima> dimas = new Dictionary<int, Dima>();
-        private readonly JobStore jobs = new JobStore(typeof(XDimaException));
+        public XDimaService() : base(typeof(XDimaException)) { }
 
         private Dima Find(int dimaID)
         {
@@ -104,9 +104,6 @@ namespace Stubs.Services
         }
 
         public CVoid FetchVoid(string id, CallerContext context) { return jobs.Fetch<CVoid>(id); }
-        public CJob WatchJob(string id, CWatchOptions watchOptions, CallerContext context) { return jobs.Watch(id, watchOptions); }
-        public CJob StopJob(string id, CallerContext context) { return jobs.Stop(id); }
-        public CJob DeleteJob(string id, CallerContext context) { return jobs.Delete(id); }
 
         public CVoid DeleteDistanceTable(int dimaID, CallerContext context)
         {

@@ -11,9 +11,9 @@ using com.pelrovia.xserver.xload.wsclient;
 
 namespace Stubs.Services
 {
-    public class XLoadService
+    public class XLoadService : JobService
     {
-        private readonly JobStore jobs = new JobStore(typeof(XLoadException));
+        public XLoadService() : base(typeof(XLoadException)) { }
 
         public CZoneLoadingPlan PlanZoneLoading(CVehicleConfiguration vehicleConfiguration, CTransportUnit[] transportUnits, CResponseContents responseContents, CallerContext context)
         {
@@ -65,8 +65,5 @@ namespace Stubs.Services
         }
 
         public CZoneLoadingPlan FetchZoneLoadingPlan(string id, CallerContext context) { return jobs.Fetch<CZoneLoadingPlan>(id); }
-        public CJob WatchJob(string id, CWatchOptions watchOptions, CallerContext context) { return jobs.Watch(id, watchOptions); }
-        public CJob StopJob(string id, CallerContext context) { return jobs.Stop(id); }
-        public CJob DeleteJob(string id, CallerContext context) { return jobs.Delete(id); }
     }
 }

@@ -13,7 +13,7 @@ using com.pelrovia.xserver.xlocate.wsclient;
 
 namespace Stubs.Services
 {
-    public class XLocateService
+    public class XLocateService : JobService
     {
         // gazetteer columns
         private const int Country = 0, State = 1, PostCode = 2, City = 3, City2 = 4, Street = 5, HouseNumber = 6,
@@ -26,7 +26,7 @@ namespace Stubs.Services
 
         private static List<string[]> gazetteer { get { return rows.Value; } }
 
-        private readonly JobStore jobs = new JobStore(typeof(XLocateException));
+        public XLocateService() : base(typeof(XLocateException)) { }
 
         private static ServiceFault Fault(string message)
         {
@@ -286,8 +286,5 @@ namespace Stubs.Services
 
         public CAddressResponse[] FetchAddressResponses(string id, CallerContext context) { return jobs.Fetch<CAddressResponse[]>(id); }
         public CPoiAddressResponse[] FetchPoiAddressResponses(string id, CallerContext context) { return jobs.Fetch<CPoiAddressResponse[]>(id); }
-        public CJob WatchJob(string id, CWatchOptions watchOptions, CallerContext context) { return jobs.Watch(id, watchOptions); }
-        public CJob StopJob(string id, CallerContext context) { return jobs.Stop(id); }
-        public CJob DeleteJob(string id, CallerContext context) { return jobs.Delete(id); }
     }
 }

@@ -13,9 +13,9 @@ using com.pelrovia.xserver.xroute.wsclient;
 
 namespace Stubs.Services
 {
-    public class XRouteService
+    public class XRouteService : JobService
     {
-        private readonly JobStore jobs = new JobStore(typeof(XRouteException));
+        public XRouteService() : base(typeof(XRouteException)) { }
 
         private static ServiceFault Fault(string message)
         {
@@ -105,9 +105,6 @@ namespace Stubs.Services
         }
 
         public CMatrixInfo FetchMatrixInfo(string id, CallerContext context) { return (CMatrixInfo)jobs.Fetch(id); }
-        public CJob WatchJob(string id, CWatchOptions watchOptions, CallerContext context) { return jobs.Watch(id, watchOptions); }
-        public CJob StopJob(string id, CallerContext context) { return jobs.Stop(id); }
-        public CJob DeleteJob(string id, CallerContext context) { return jobs.Delete(id); }
 
         /// <summary>The way from each location to the sink, or nil where it takes longer than the horizon.</summary>
         public CReach CalculateReachableObjects(CWaypointDesc sink, string binaryPathDesc, CWaypointDesc[] locations, CRoutingOption[] options, CExpansionDescription expansionDesc, CallerContext context)

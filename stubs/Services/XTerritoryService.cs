@@ -14,9 +14,9 @@ using com.pelrovia.xserver.xterritory.wsclient;
 
 namespace Stubs.Services
 {
-    public class XTerritoryService
+    public class XTerritoryService : JobService
     {
-        private readonly JobStore jobs = new JobStore(typeof(XTerritoryException));
+        public XTerritoryService() : base(typeof(XTerritoryException)) { }
         private readonly HashSet<string> matrices = new HashSet<string>();
         private int matrixCount;
 
@@ -147,8 +147,5 @@ namespace Stubs.Services
         }
 
         public CTerritories FetchTerritories(string id, CallerContext context) { return jobs.Fetch<CTerritories>(id); }
-        public CJob WatchJob(string id, CWatchOptions watchOptions, CallerContext context) { return jobs.Watch(id, watchOptions); }
-        public CJob StopJob(string id, CallerContext context) { return jobs.Stop(id); }
-        public CJob DeleteJob(string id, CallerContext context) { return jobs.Delete(id); }
     }
 }

@@ -16,9 +16,9 @@ using com.pelrovia.xserver.xtour.wsclient;
 
 namespace Stubs.Services
 {
-    public class XTourService
+    public class XTourService : JobService
     {
-        private readonly JobStore jobs = new JobStore(typeof(XTourException));
+        public XTourService() : base(typeof(XTourException)) { }
 
         private static ServiceFault Bad(string message)
         {
@@ -440,21 +440,6 @@ namespace Stubs.Services
         public CPlan FetchPlan(string id, CallerContext context)
         {
             return jobs.Fetch<CPlan>(id);
-        }
-
-        public CJob WatchJob(string id, CWatchOptions watchOptions, CallerContext context)
-        {
-            return jobs.Watch(id, watchOptions);
-        }
-
-        public CJob StopJob(string id, CallerContext context)
-        {
-            return jobs.Stop(id);
-        }
-
-        public CJob DeleteJob(string id, CallerContext context)
-        {
-            return jobs.Delete(id);
         }
 
         // ---------------------------------------------------------------- proposals
