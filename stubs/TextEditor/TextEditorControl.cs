@@ -1,5 +1,6 @@
 // Stands in for ICSharpCode.TextEditor.TextEditorControl (no registry serves that library): a
-// rich text box that colours its text with the syntax mode named in SetHighlighting.
+// read-only view that keeps its text as lines and paints only the lines in view, each coloured by
+// the syntax mode named in SetHighlighting, with scroll bars for the rest.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -10,98 +11,119 @@ using ICSharpCode.TextEditor.Document;
 
 namespace ICSharpCode.TextEditor
 {
-    public class TextEditorControl : RichTextBox
+    public class TextEditorControl : Control
     {
+        private readonly VScrollBar vScroll = new VScrollBar { Dock = DockStyle.Right };
+        private readonly HScrollBar hScroll = new HScrollBar { Dock = DockStyle.Bottom };
         private SyntaxMode mode;
-        private bool colouring;
-        private int length;
-        private const int ColouredLength = 50000;
-        private const int PaintedLength = 5000;
+        private string text = "";
+        private string[] lines = { "" };
+        private int longestLine;
 
         public TextEditorControl()
         {
             Font = new Font(FontFamily.GenericMonospace, 9f);
-            WordWrap = false;
+            BackColor = SystemColors.Window;
+            DoubleBuffered = true;
+            SetStyle(ControlStyles.ResizeRedraw, true);
+            vScroll.ValueChanged += (s, e) => Invalidate();
+            hScroll.ValueChanged += (s, e) => Invalidate();
+            Controls.Add(vScroll);
+            Controls.Add(hScroll);
         }
 
-        public bool IsReadOnly
-        {
-            get { return ReadOnly; }
-            set { ReadOnly = value; }
-        }
+        /// <summary>Typing into the editor is not supported, so this is only kept.</summary>
+        public bool IsReadOnly { get; set; }
 
         /// <summary>
-        /// Colours the text with the mode of this name from HighlightingManager.Manager, now and
-        /// after every change. An unknown name leaves the text plain.
+        /// Colours the text with the mode of this name from HighlightingManager.Manager. An unknown
+        /// name leaves the text plain.
         /// </summary>
         public void SetHighlighting(string name)
         {
             mode = HighlightingManager.Manager.Find(name);
-            if (mode != null)
-                Colour(Text);
+            Invalidate();
         }
 
-        /// <summary>Set with highlighting on, the text goes in once, already coloured.</summary>
+        /// <summary>Setting it only splits the text into lines; nothing is laid out until painted.</summary>
         public override string Text
         {
-            get { return base.Text; }
+            get { return text; }
             set
             {
-                if (mode == null)
-                    base.Text = value;
-                else
-                    Colour(value);
+                text = value ?? "";
+                lines = text.Replace("\r\n", "\n").Split('\n');
+                longestLine = lines.Max(l => l.Length);
+                vScroll.Value = 0;
+                hScroll.Value = 0;
+                UpdateScrollBars();
+                Invalidate();
             }
         }
 
-        /// <summary>An edit colours anew only the lines it touched.</summary>
-        protected override void OnTextChanged(EventArgs e)
+        private int LineHeight => Font.Height;
+
+        private float CharWidth(Graphics g)
         {
-            if (mode != null && !colouring)
+            return g.MeasureString(new string('x', 100), Font, int.MaxValue, StringFormat.GenericTypographic).Width / 100;
+        }
+
+        /// <summary>One step of a bar is one line or one character; a page is what fits in view.</summary>
+        private void UpdateScrollBars()
+        {
+            using (Graphics g = CreateGraphics())
             {
-                colouring = true;
-                int caret = SelectionStart, selected = SelectionLength;
-                int added = Math.Max(0, TextLength - length);
-                int from = GetFirstCharIndexFromLine(GetLineFromCharIndex(Math.Max(0, caret - added)));
-                int to = GetFirstCharIndexFromLine(GetLineFromCharIndex(caret) + 1);
-                if (to < 0)
-                    to = TextLength;
-                Select(from, to - from);
-                string lines = SelectedText;
-                SelectionColor = ForeColor;
-                Paint(mode.Runs(lines, ColouredLength), from);
-                Select(caret, selected);
-                colouring = false;
+                vScroll.LargeChange = Math.Max(1, (ClientSize.Height - hScroll.Height) / LineHeight);
+                vScroll.Maximum = Math.Max(0, lines.Length - 1);
+                hScroll.LargeChange = Math.Max(1, (int)((ClientSize.Width - vScroll.Width) / CharWidth(g)));
+                hScroll.Maximum = Math.Max(0, longestLine - 1);
             }
-            length = TextLength;
-            base.OnTextChanged(e);
         }
 
-        /// <summary>
-        /// Sets the whole text as one RTF string. Only its leading ColouredLength characters are
-        /// coloured: under Mono every coloured run slows the layout of a long text. Mono's RTF reader
-        /// drops the colour of one-character runs (single digits); those of the leading PaintedLength
-        /// characters are painted by selection, which is slow under Mono too.
-        /// </summary>
-        private void Colour(string text)
+        protected override void OnResize(EventArgs e)
         {
-            colouring = true;
-            int caret = SelectionStart;
-            Rtf = mode.ToRtf(text, ColouredLength);
-            Paint(mode.Runs(text, PaintedLength).Where(run => run.Key.Length == 1), 0);
-            Select(caret, 0);
-            colouring = false;
-            length = TextLength;
+            base.OnResize(e);
+            UpdateScrollBars();
         }
 
-        /// <summary>Colours by selection the runs of a text that starts at <paramref name="from"/>.</summary>
-        private void Paint(IEnumerable<KeyValuePair<Match, Color>> runs, int from)
+        protected override void OnMouseWheel(MouseEventArgs e)
         {
-            foreach (KeyValuePair<Match, Color> run in runs)
+            int last = Math.Max(0, vScroll.Maximum - vScroll.LargeChange + 1);
+            vScroll.Value = Math.Max(0, Math.Min(last, vScroll.Value - e.Delta / 40));
+            base.OnMouseWheel(e);
+        }
+
+        /// <summary>Draws the lines in view from the scroll bars' positions: the mode's runs in their colours, the rest in ForeColor.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            Graphics g = e.Graphics;
+            float width = CharWidth(g);
+            int first = vScroll.Value, column = hScroll.Value, columns = hScroll.LargeChange + 1;
+            for (int i = first; i < lines.Length && (i - first) * LineHeight < ClientSize.Height; i++)
             {
-                Select(from + run.Key.Index, run.Key.Length);
-                SelectionColor = run.Value;
+                string line = lines[i];
+                int y = (i - first) * LineHeight, done = 0;
+                if (mode != null)
+                    foreach (KeyValuePair<Match, Color> run in mode.Runs(line))
+                    {
+                        Draw(g, line, done, run.Key.Index, ForeColor, column, columns, width, y);
+                        done = run.Key.Index + run.Key.Length;
+                        Draw(g, line, run.Key.Index, done, run.Value, column, columns, width, y);
+                    }
+                Draw(g, line, done, line.Length, ForeColor, column, columns, width, y);
             }
+            base.OnPaint(e);
+        }
+
+        /// <summary>Draws the part of line[from, to) that lies in the columns in view.</summary>
+        private void Draw(Graphics g, string line, int from, int to, Color colour, int column, int columns, float width, int y)
+        {
+            from = Math.Max(from, column);
+            to = Math.Min(to, column + columns);
+            if (from >= to)
+                return;
+            using (var brush = new SolidBrush(colour))
+                g.DrawString(line.Substring(from, to - from), Font, brush, (from - column) * width, y, StringFormat.GenericTypographic);
         }
     }
 }
