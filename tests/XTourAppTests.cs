@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -20,14 +19,6 @@ namespace XTourSuite.Tests
         {
             foreach (string svc in new[] { "XLocate", "XMap", "XRoute", "XTour" })
                 XTour.Properties.Settings.Default["Business_" + svc + "_Url"] = StandIn.Server;
-            // Form1 reads its editors' syntax modes beside the program that runs it: here the test host.
-            string syntax = Path.Combine(Application.StartupPath, "Syntax");
-            if (!Directory.Exists(syntax))
-            {
-                Directory.CreateDirectory(syntax);
-                foreach (string mode in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Syntax")))
-                    File.Copy(mode, Path.Combine(syntax, Path.GetFileName(mode)));
-            }
             form = new XTour.Form1();
             form.Show();
             Application.DoEvents();
@@ -68,6 +59,20 @@ namespace XTourSuite.Tests
             while ((button.BackColor == Color.Yellow || button.BackColor == Color.LightYellow) && DateTime.Now < end)
                 Application.DoEvents();
             closer.Stop();
+        }
+
+        /// <summary>Whether the control, drawn as it shows, has dark (text) pixels in the rectangle.</summary>
+        private static bool DrawsText(Control control, Rectangle area)
+        {
+            using (var bitmap = new Bitmap(control.Width, control.Height))
+            {
+                control.DrawToBitmap(bitmap, new Rectangle(Point.Empty, control.Size));
+                for (int x = area.Left + 2; x < area.Right - 2; x++)
+                    for (int y = area.Top + 2; y < area.Bottom - 2; y++)
+                        if (bitmap.GetPixel(x, y).GetBrightness() < 0.3)
+                            return true;
+                return false;
+            }
         }
 
         private string[] Nodes(string tree)
@@ -255,6 +260,7 @@ namespace XTourSuite.Tests
 
             wholePlan.PerformClick();
             Assert.Equal(wholePlan.DropDownItems.Count, grid.Rows.Count);
+            Assert.True(DrawsText(grid, grid.GetCellDisplayRectangle(1, 0, false))); // a cell not selected: dark text on white
             chain.PerformClick();
             Assert.Equal(chain.DropDownItems.Count - 2, grid.Rows.Count);
             chain.DropDownItems[0].PerformClick();

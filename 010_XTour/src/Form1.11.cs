@@ -23,12 +23,12 @@ namespace XTour
 		};
 
 		/// <summary>
-		/// Returns 0 when the plan has no analysis results or none carries the status. plan.Result
-		/// must not be null.
+		/// Returns 0 when no analysis result carries the status. plan.Result and its
+		/// UnscheduledOrderAnalysisResults must not be null, because both calls enumerate the list.
 		/// </summary>
 		internal static int CountUnscheduledByStatus(CPlan plan, UnscheduledStopStatus status)
 		{
-			bool flag = plan.Result.UnscheduledOrderAnalysisResults != null && plan.Result.UnscheduledOrderAnalysisResults.Any((CUnscheduledOrderAnalysisResult a) => a.Status == status);
+			bool flag = plan.Result.UnscheduledOrderAnalysisResults.Any((CUnscheduledOrderAnalysisResult a) => a.Status == status);
 			int result;
 			if (flag)
 			{

@@ -474,7 +474,8 @@ namespace XTour
             this.dataGridView.Location = new System.Drawing.Point(0, 24);
             this.dataGridView.Name = "dataGridView";
             this.dataGridView.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dataGridView.RowTemplate.Height = 30;
+            // Mono's DataGridView draws no text in a cell whose font is taller than the row: 18 pt needs 33 px or more there.
+            this.dataGridView.RowTemplate.Height = 36;
             this.dataGridView.Size = new System.Drawing.Size(1282, 631);
             this.dataGridView.TabIndex = 7;
             // 
