@@ -66,7 +66,7 @@ namespace XTourSuite.Tests
         }
 
         [Fact]
-        public void LocalizedMessage_WithoutLocalizedText_FallsBackToTheMessage()
+        public void LocalizedMessage_WithoutLocalizedText_IsNull()
         {
             Assert.Null(new XClusterException("plain").GetLocalizedMessage());
         }

@@ -390,7 +390,7 @@ namespace Stubs.Services
             else if (r.Params is CStandardParams sp && Or(sp.MaximumNumberOfUnscheduledOrdersToBeAnalyzed, 0) > 0)
                 asked = open.Take(sp.MaximumNumberOfUnscheduledOrdersToBeAnalyzed.Val);
             else
-                return null;
+                return new CUnscheduledOrderAnalysisResult[0];
             return asked.Select(o =>
             {
                 List<Run> alone = r.Vehicles.Select(v => Drive(r, v, r.Depot(v, v.DepotIdStart), r.Depot(v, v.DepotIdEnd), new List<CTransportDepot> { o }, null, 0, VehicleStart(v))).ToList();
