@@ -63,6 +63,7 @@ namespace XTourSuite.Tests
             Assert.Null(CExceptionConverter.convert(new InvalidOperationException("x")));
             Assert.Null(CExceptionConverter.convert(new SoapException("plain", SoapException.ServerFaultCode)));
             Assert.Null(CExceptionConverter.convert(Fault("<ns1:NoSuchException xmlns:ns1=\"http://nowhere.xserver.pelrovia.com\"><stackElement xmlns=\"http://exception.core.jabba.pelrovia.com\" message=\"m\" /></ns1:NoSuchException>")));
+            Assert.Null(CExceptionConverter.convert(Fault("<NoSuchException><stackElement message=\"m\" /></NoSuchException>")));
         }
 
         [Fact]

@@ -98,6 +98,8 @@ namespace com.pelrovia.jabba.clientbase.wsclient
 
             // STEP 0: find type across namespaces and build qualified name
             CExceptionTypeInfo info = GetExceptionTypeInfoFromXml(xmlReader, se);
+            if (info == null)
+                return null;
 
             // find the type to deserialize
             Type clazz = CReflectionUtils.FindType(info.fqName);
@@ -224,6 +226,8 @@ namespace com.pelrovia.jabba.clientbase.wsclient
             String name = se.Detail.FirstChild.LocalName;
 
             String package = UriToNamespace(nsUri);
+            if (package == null)
+                return null;
             if (package.EndsWith("."))
             {
                 package = package.Substring(0, package.Length - 1);
