@@ -238,7 +238,7 @@ namespace XTour
                             // 30 and delivery 10 gives 12000 / 40 = 300.
                             if (pickup + delivery > 0)
                             {
-                                double distance_per_quantity = (double)tour.Result.Distance / (tour.Result.PickupQuantities.Quantities[0] + tour.Result.DeliveryQuantities.Quantities[0]);
+                                double distance_per_quantity = (double)tour.Result.Distance / (pickup + delivery);
                                 chartDist2Quant.Series[0].Points.AddXY(legend_tour, distance_per_quantity);
                             }
                             tour_index++;
