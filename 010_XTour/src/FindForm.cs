@@ -378,9 +378,9 @@ namespace XTour
                     chartProposal_DrivingDistance.Series[0].Points.Add(new System.Windows.Forms.DataVisualization.Charting.DataPoint(i_, l.InsertTourDistance) { ToolTip = text });
                     chartProposal_DrivingTime.Series[0].Points.Add(new System.Windows.Forms.DataVisualization.Charting.DataPoint(i_, l.drivingperiod_s) { ToolTip = text });
                     chartAdditionalTime.Series[0].Points.Add(new System.Windows.Forms.DataVisualization.Charting.DataPoint(i_, l.tourperiod_s) { ToolTip = text });
-                    // The cost y value is the two-decimal string, which DataPoint parses as its y
-                    // value.
-                    chartCosts.Series[0].Points.Add(new System.Windows.Forms.DataVisualization.Charting.DataPoint(i_, l.InsertCost) { ToolTip = text });
+                    // The cost y value is the two-decimal string, parsed back to a number in the
+                    // current culture.
+                    chartCosts.Series[0].Points.Add(new System.Windows.Forms.DataVisualization.Charting.DataPoint(i_, double.Parse(l.InsertCost)) { ToolTip = text });
                     ++i_;
                 }
 

@@ -86,8 +86,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public DataPoint() { }
         public DataPoint(double xValue, double yValue) { XValue = xValue; YValues = new[] { yValue }; }
         public DataPoint(double xValue, double[] yValues) { XValue = xValue; YValues = yValues; }
-        /// <summary>yValue is one number as text in the current culture.</summary>
-        public DataPoint(double xValue, string yValue) : this(xValue, double.Parse(yValue)) { }
 
         public double XValue { get; set; }
         public double[] YValues { get; set; } = { 0 };
