@@ -338,7 +338,7 @@ namespace XTour
 
             var lstErrors = new List<string>();
 
-            foreach ( CChain c in plan.Chains )
+            foreach ( CChain c in plan.Chains ?? new CChain[0] )
             {
                 foreach ( CTour t in c.Tours )
                 {
@@ -415,7 +415,7 @@ namespace XTour
                                 {
                                     // This minimal profile snippet is sent only when a route
                                     // profile is named and the snippet textbox is empty.
-                                    var context = "<?xml version=\"1.0\" encoding=\"UTF - 8\"?><Profile></Profile>";
+                                    var context = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Profile></Profile>";
 
                                     if (tbxProfileXMLSnippet.Text != "")
                                         context = tbxProfileXMLSnippet.Text;
@@ -491,7 +491,7 @@ namespace XTour
                 List<CText> lstText = new List<CText>();
                 // Text labels repeat the point lookups from the line pass. Any point that is not a
                 // depot is looked up as a transport depot here.
-                foreach (CChain c in plan.Chains)
+                foreach (CChain c in plan.Chains ?? new CChain[0])
                 {
                     foreach (CTour t in c.Tours)
                     {

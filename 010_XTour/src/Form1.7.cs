@@ -155,9 +155,8 @@ namespace XTour
 
             // Monitor_Routes
             this.lbxMonitor_Chains.Items.Clear();
-            // Unlike the block above, this line reads plan.Chains without a null check, so a plan
-            // without chains throws here.
-            this.lbxMonitor_Chains.Items.AddRange(plan.Chains.Select(c => c.VehicleId.ToString()).ToArray());
+            // A plan without chains leaves the list empty.
+            this.lbxMonitor_Chains.Items.AddRange((plan.Chains ?? new CChain[0]).Select(c => c.VehicleId.ToString()).ToArray());
 
         }
 

@@ -342,7 +342,7 @@ namespace XTour
 
 			List<string> error_tours = new List<string>();
 
-			foreach (CChain ch1 in plan.Chains)
+			foreach (CChain ch1 in plan.Chains ?? new CChain[0])
 			{
 				//events
 				if (ch1.Result.TourEvents != null)
