@@ -288,6 +288,7 @@ namespace XTour
                     TreeNode TN_UnscheduledOrderAnalysisResult = new TreeNode( unscheduledOrderAnalysisResult.OrderId.ToString() + " " + unscheduledOrderAnalysisResult.Status.ToString());
                     TN_UnscheduledOrderAnalysisResults.Nodes.Add(TN_UnscheduledOrderAnalysisResult);
 
+                    if (unscheduledOrderAnalysisResult.TourViolations != null)
                     foreach (CTourViolations TourViolations in unscheduledOrderAnalysisResult.TourViolations)
                     {
                         TreeNode TN_TourViolations = new TreeNode("TourViolation:" + TourViolations.TourId.ToString());
@@ -301,6 +302,7 @@ namespace XTour
                     }
 
 
+                    if (unscheduledOrderAnalysisResult.VehicleViolations != null)
                     foreach (CVehicleViolations VehicleViolations in unscheduledOrderAnalysisResult.VehicleViolations)
                     {
                         TreeNode TN_VehicleViolations = new TreeNode("VehicleViolation:" + VehicleViolations.VehicleId.ToString());
