@@ -999,14 +999,14 @@ namespace XTour {
                                     // transport depot id, so duplicate ids in the reference
                                     // positions make planning fail here.
                                     TransportData x = fleet.m_vehicleReferencePositions.m_transportData.Single(dat => dat.m_transportDepotId == t);
-                                    x.m_location.m_xroutePositionId = fleet.m_vehicleReferencePositions.m_transportData[k].m_location.m_xroutePositionId;
-                                    x.m_location.m_xroutePositionIdType = fleet.m_vehicleReferencePositions.m_transportData[k].m_location.m_xroutePositionIdType;
+                                    stop.m_location.m_xroutePositionId = x.m_location.m_xroutePositionId;
+                                    stop.m_location.m_xroutePositionIdType = x.m_location.m_xroutePositionIdType;
                                     break;
                                 }
                             }
-                            // This throws only when the loop stopped at index zero. A loop that
-                            // finds no match leaves k at the array length and passes the check.
-                            if (k == 0) { throw new Exception("Should not happen!"); }
+                            // This throws only when the loop finds no match, which leaves k at
+                            // the array length.
+                            if (k == fleet.m_vehicleReferencePositions.m_transportData.Length) { throw new Exception("Should not happen!"); }
                         }
                     }
                 } else {
@@ -1026,12 +1026,12 @@ namespace XTour {
                                 VehicleLocation vl = fleet.m_vehicleReferencePositions.m_vehicles[k];
                                 var t = vl.m_vehicleId;
                                 VehicleLocation x = fleet.m_vehicleReferencePositions.m_vehicles.Single(dat => dat.m_vehicleId == t);
-                                x.m_location.m_xroutePositionId = vl.m_location.m_xroutePositionId;
-                                x.m_location.m_xroutePositionIdType = vl.m_location.m_xroutePositionIdType;
+                                stop.m_location.m_xroutePositionId = x.m_location.m_xroutePositionId;
+                                stop.m_location.m_xroutePositionIdType = x.m_location.m_xroutePositionIdType;
                                 break;
                             }
                         }
-                        if (k == 0) { throw new Exception("Should not happen!"); }
+                        if (k == fleet.m_vehicleReferencePositions.m_vehicles.Length) { throw new Exception("Should not happen!"); }
                     }
                 }
             }
@@ -1089,7 +1089,7 @@ namespace XTour {
 
                     // compare without ignore fields
                     UT.WatchObject.t_delta = tol;
-                    // The first pass compares only the listed fields. If it finds no deleted or
+                    // The first pass compares all fields except the listed ones. If it finds no deleted or
                     // modified properties, the input counts as identical and the second pass is
                     // skipped.
                     UT.WatchObject.m_watchOptions = new CWatchOptions();
@@ -1098,9 +1098,9 @@ namespace XTour {
                     UT.WatchObject.m_watchOptions.m_planningParams.m_excludeAll = BOOLEAN3.FALSE;
 
                     int w = 0;
-                    UT.WatchObject.m_watchOptions.m_planningParams.m_include = new String[planningParamIgnoreFields.Length];
+                    UT.WatchObject.m_watchOptions.m_planningParams.m_exclude = new String[planningParamIgnoreFields.Length];
                     foreach (var field in planningParamIgnoreFields) {
-                        UT.WatchObject.m_watchOptions.m_planningParams.m_include[w] = field;
+                        UT.WatchObject.m_watchOptions.m_planningParams.m_exclude[w] = field;
                         w++;
                     }
 
@@ -1109,9 +1109,9 @@ namespace XTour {
                     UT.WatchObject.m_watchOptions.m_fleet.m_excludeAll = BOOLEAN3.FALSE;
 
                     w = 0;
-                    UT.WatchObject.m_watchOptions.m_fleet.m_include = new String[fleetIgnoreFields.Length];
+                    UT.WatchObject.m_watchOptions.m_fleet.m_exclude = new String[fleetIgnoreFields.Length];
                     foreach (var field in fleetIgnoreFields) {
-                        UT.WatchObject.m_watchOptions.m_fleet.m_include[w] = field;
+                        UT.WatchObject.m_watchOptions.m_fleet.m_exclude[w] = field;
                         w++;
                     }
 
