@@ -248,7 +248,7 @@ namespace XTour
                         if (Settings.Default.UseGantts)
                         {
                             // gantt chart
-                            foreach (CTourEvent evt in chain.Result.TourEvents)
+                            foreach (CTourEvent evt in chain.Result.TourEvents ?? Enumerable.Empty<CTourEvent>())
                             {
                                 Color col = Color.AliceBlue;
                                 // The first matching description wins, so an event marked both

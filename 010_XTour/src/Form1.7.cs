@@ -106,7 +106,7 @@ namespace XTour
                     PeriodFromStartLocation = c.Result.PeriodFromStartLocation,
                     PeriodToEndLocation = c.Result.PeriodToEndLocation,
                     RemainingPeriods = c.Result.RemainingPeriods,
-                    TourEventsCount = c.Result.TourEvents.Length
+                    TourEventsCount = c.Result.TourEvents == null ? 0 : c.Result.TourEvents.Length
                 }).ToArray();
                 this.dgvMonitor_ChainResult.DataSource = values;
 
@@ -208,7 +208,7 @@ namespace XTour
 
             // Event rows come from the chain result, not the tours; TourIndex and LogisticPointId
             // are shown under the column names TourId and PointIdx.
-            this.dgvMonitor_TourEvents.DataSource = selectedChain.Result.TourEvents
+            this.dgvMonitor_TourEvents.DataSource = (selectedChain.Result.TourEvents ?? Enumerable.Empty<CTourEvent>())
                    .Select(ev => new
                    {
                        TourId = ev.TourIndex,

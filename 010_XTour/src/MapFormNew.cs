@@ -370,7 +370,7 @@ namespace XTour
 				}
 
                 // fillGant clears slGANT and redraws every chain of the plan, not only ch1. It
-                // reads fleet and each chain's TourEvents without the null check used above.
+                // reads fleet and skips chains whose TourEvents are null.
                 if(Settings.Default.UseGantts)
 				    fillGant(plan, maxx, miny);
 
@@ -547,6 +547,7 @@ namespace XTour
         public void fillGant(CPlan plan, double refx, double refy)
         {
             slGANT.Shapes.Clear();
+            slVehicleOperatingInterval.Shapes.Clear();
 
             if (plan.Chains != null)
             {
@@ -557,7 +558,7 @@ namespace XTour
                 foreach (CChain ch1 in plan.Chains)
                 {
                     //events
-                    foreach (CTourEvent ev1 in ch1.Result.TourEvents)
+                    foreach (CTourEvent ev1 in ch1.Result.TourEvents ?? Enumerable.Empty<CTourEvent>())
                     {
                         String strLabel = string.Join(";", ev1.Descriptions);
                         strLabel += "\r\n" + xTools.encodePeriodAbs(ev1.StartTime) + " Start";

@@ -392,9 +392,8 @@ namespace XTour
                     if (mytour.Text == "Tour Events" && daychain.DropDownItems.Contains(mytour))
                     {
                         // Each event's End is StartTime + Period, for example a start of 3600 with
-                        // a period of 900 ends at 4500. TourEvents must be non-null here, or
-                        // Select throws.
-                        var datasource = chain.Result.TourEvents.Select(TourEvent => new
+                        // a period of 900 ends at 4500. A chain without events shows an empty grid.
+                        var datasource = (chain.Result.TourEvents ?? Enumerable.Empty<CTourEvent>()).Select(TourEvent => new
                         {
                             LogisticPointId = TourEvent.LogisticPointId,
                             Start = xTools.encodePeriodAbs(TourEvent.StartTime),
