@@ -273,6 +273,23 @@ namespace XTourSuite.Tests
             Assert.True(chartQuantityOverTime.Series[0].Points.Count > 2);
             ((ListBox)chartQuantityOverTime.FindForm().Controls.Find("lbxChains", true).Single()).SelectedIndex = 1;
             Assert.True(chartQuantityOverTime.Series[0].Points.Count > 2);
+
+            // a plan whose chains and tours are not in id order (vehicle 3's chain, then vehicle 2's with
+            // tours 2 and 1): each menu item shows its own part
+            var chains = planForm.plan.Chains;
+            chains[1].Tours = new[] { chains[1].Tours[0], chains[0].Tours[0] };
+            planForm.plan.Chains = new[] { chains[2], chains[1] };
+            planForm.updatePlan(planForm.plan, planForm.dictTransportDepot);
+            chain = (ToolStripMenuItem)((ToolStripMenuItem)((MenuStrip)planForm.Controls.Find("msChains", true).Single()).Items[0]).DropDownItems[0];
+            chain.PerformClick();
+            Assert.Equal(chain.DropDownItems.Cast<ToolStripItem>().Reverse().Skip(2).Select(t => t.Text.Split(' ')[1]).OrderBy(id => id),
+                grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()).OrderBy(id => id));
+            foreach (ToolStripItem tour in chain.DropDownItems.Cast<ToolStripItem>().Reverse().Skip(2))
+            {
+                tour.PerformClick();
+                Assert.Equal(planForm.plan.Chains.SelectMany(c => c.Tours).Single(t => t.Id.ToString() == tour.Text.Split(' ')[1]).TourPoints.Select(p => p.Description),
+                    grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()));
+            }
         }
     }
 }

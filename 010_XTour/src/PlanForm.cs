@@ -60,7 +60,7 @@ namespace XTour
 
             // The single plan is wrapped in an array so the grid gets one row with named columns.
             // The two sums read only quantity index 0 of each tour, so every tour needs at least
-            // one quantity.
+            // one quantity. A missing quantity object counts as 0.
             var datasource = new[] { plan }.Select(p => new
             {
                 NumChains = p.Chains == null ? 0 : p.Chains.Length,
@@ -75,8 +75,8 @@ namespace XTour
                 ScheduledVehicleIds = p.Result.ScheduledVehicleIds == null ? 0 : p.Result.ScheduledVehicleIds.Length,
                 UnscheduledVehicleIds = p.Result.UnscheduledVehicleIds == null ? 0 : p.Result.UnscheduledVehicleIds.Length,
                 UnscheduledOrderAnalysisResults = p.Result.UnscheduledOrderAnalysisResults == null ? 0 : p.Result.UnscheduledOrderAnalysisResults.Length,
-                PickupsSum = p.Chains.Sum(c => c.Tours.Sum(t => t.Result.PickupQuantities.Quantities[0])),
-                DeliveriesSum = p.Chains.Sum(c => c.Tours.Sum(t => t.Result.DeliveryQuantities.Quantities[0]))
+                PickupsSum = p.Chains == null ? 0 : p.Chains.Sum(c => c.Tours.Sum(t => t.Result.PickupQuantities == null ? 0 : t.Result.PickupQuantities.Quantities[0])),
+                DeliveriesSum = p.Chains == null ? 0 : p.Chains.Sum(c => c.Tours.Sum(t => t.Result.DeliveryQuantities == null ? 0 : t.Result.DeliveryQuantities.Quantities[0]))
             });
 
             dataGridView.DataSource = datasource.ToArray();
@@ -230,8 +230,8 @@ namespace XTour
                 DistIn = xTools.encodeDistance(Chain.Result.DistanceFromStartLocation),
                 TripOut = xTools.encodePeriodRel(Chain.Result.PeriodToEndLocation),
                 DistOut = xTools.encodeDistance(Chain.Result.DistanceToEndLocation),
-                Pickups = Chain.Tours.Sum(t => t.Result.PickupQuantities.Quantities[0]),
-                Deliveries = Chain.Tours.Sum(t => t.Result.DeliveryQuantities.Quantities[0])
+                Pickups = Chain.Tours.Sum(t => t.Result.PickupQuantities == null ? 0 : t.Result.PickupQuantities.Quantities[0]),
+                Deliveries = Chain.Tours.Sum(t => t.Result.DeliveryQuantities == null ? 0 : t.Result.DeliveryQuantities.Quantities[0])
             });
             dataGridView.DataSource = null;
             dataGridView.Update();
@@ -241,7 +241,7 @@ namespace XTour
         public void chain_clicked(object sender, EventArgs e)
         {
             var tours = new List<CTourResult>();
-            // Position i in the plan menu's drop-down is read as chain i of plan.Chains, so the
+            // Position i in the plan menu's drop-down is read as chain i of plan.Chains sorted by VehicleId, so the
             // menu must hold one entry per chain and nothing else.
             ToolStripMenuItem myplan = (ToolStripMenuItem)msChains.Items[0];
             for (int i = 0; i < myplan.DropDownItems.Count; i++)
@@ -251,7 +251,7 @@ namespace XTour
                 {
                     // The grid lists every tour of this chain with cost, time, load and depot
                     // figures. Tours are shown in array order, not sorted by Id as in the menu.
-                    CChain chain = plan.Chains[i];
+                    CChain chain = plan.Chains.OrderBy(Chain => Chain.VehicleId).ToArray()[i];
                     var datasource = chain.Tours.Select(Tour => new {
                         ID = Tour.Id,
                         Figure = Tour.AreaNumber,
@@ -288,8 +288,8 @@ namespace XTour
                         AvailDepotPck = Tour.Result.DepotAvailabilityForPickups,
                         Prohibitions = Tour.Result.Violations == null ? 0 : Tour.Result.Violations.Length,
                         RemainDS = Tour.Result.RemainingPeriods,
-                        Pickup = Tour.Result.PickupQuantities.Quantities[0],
-                        Delivery = Tour.Result.DeliveryQuantities.Quantities[0]
+                        Pickup = Tour.Result.PickupQuantities == null ? 0 : Tour.Result.PickupQuantities.Quantities[0],
+                        Delivery = Tour.Result.DeliveryQuantities == null ? 0 : Tour.Result.DeliveryQuantities.Quantities[0]
                     });
                     dataGridView.DataSource = null;
                     dataGridView.Update();
@@ -369,7 +369,7 @@ namespace XTour
             // grid.
             for (int i = 0; i < plan.Chains.Length; i++)
             {
-                CChain chain = plan.Chains[i];
+                CChain chain = plan.Chains.OrderBy(Chain => Chain.VehicleId).ToArray()[i];
                 ToolStripMenuItem daychain = (ToolStripMenuItem)myplan.DropDownItems[i];
                 bool found = false;
                 List<CTourPoint> tourpointsperchain = new List<CTourPoint>();
@@ -377,12 +377,12 @@ namespace XTour
                 // items never count as found here and fall through to the branch below.
                 for (int j = 0; j < chain.Tours.Length; j++)
                 {
-                    CTour tour = chain.Tours[j];
+                    CTour tour = chain.Tours.OrderBy(Tour => Tour.Id).ToArray()[j];
                     ToolStripMenuItem daytour = (ToolStripMenuItem)daychain.DropDownItems[j];
                     if (daytour == (ToolStripMenuItem)sender)
                     {
                         found = true;
-                        tourpointsperchain.AddRange(chain.Tours[j].TourPoints);
+                        tourpointsperchain.AddRange(tour.TourPoints);
                     }
                 }
                 if (!found)
