@@ -552,8 +552,8 @@ namespace XTour
             if (plan.Chains != null)
             {
                 int id = 0;
-                int size = new int(); size = 4000;
-                int minor_size = new int(); minor_size = 1600;
+                int size = 4000;
+                int minor_size = 1600;
 
                 foreach (CChain ch1 in plan.Chains)
                 {
