@@ -25,8 +25,6 @@ namespace com.pelrovia.xserver.xcluster.wsclient._internal {
 
                 base.SetAdditionalAttributes(ref exception);
 
-                XClusterException xClusterException = (XClusterException) exception;
-
                 return true;
 
             } else {

@@ -16,7 +16,6 @@ public class XDimaExceptionXml: com.pelrovia.jabba.clientbase.wsclient.BaseExcep
    public override  bool SetAdditionalAttributes(ref com.pelrovia.jabba.clientbase.exception.BaseException exception) {
       if(exception is XDimaException) {
          base.SetAdditionalAttributes(ref exception);
-         XDimaException castedException = (XDimaException)exception;
          return true;
       }
       else   {

@@ -19,9 +19,6 @@ namespace com.pelrovia.xserver.xload.wsclient._internal {
       if (exception is XLoadException) {
         
         base.SetAdditionalAttributes (ref exception);
-        // The cast cannot fail here because the type check above guarantees it, and no
-        // XLoad-specific attributes are copied from it.
-        XLoadException castException = (XLoadException) exception;
         
         return true;
       }

@@ -20,7 +20,6 @@ namespace com.pelrovia.xserver.xlocate.wsclient._internal
             {
                 base.SetAdditionalAttributes(ref exception);
 
-                XLocateException ex = (XLocateException)exception;
                 return true;
             }
 

@@ -24,9 +24,6 @@ namespace com.pelrovia.xserver.xmap.wsclient._internal {
                 // never receives fields meant for this fault.
                 base.SetAdditionalAttributes(ref exception);
             
-                com.pelrovia.xserver.xmap.wsclient.XMapException ex = 
-                    (com.pelrovia.xserver.xmap.wsclient.XMapException)exception;
-
                 return true;
             }
             else

@@ -28,7 +28,6 @@ namespace com.pelrovia.xserver.xmapmatch.wsclient._internal
 			if (exception is XMapmatchException)
 			{
 				base.SetAdditionalAttributes(ref exception);
-				XMapmatchException specificException = (XMapmatchException) exception;
 				
 				return true;
 			}

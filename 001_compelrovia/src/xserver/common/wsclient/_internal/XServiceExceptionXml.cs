@@ -29,7 +29,6 @@ namespace com.pelrovia.xserver.common.wsclient._internal
 		  // The base part is handled first, so any fields it sets are in place before this type's
 		  // own.
 		  base.SetAdditionalAttributes(ref exception);
-		  XServiceException xServiceException = (XServiceException) exception;
 		  return true;
 		}
 		return false;
