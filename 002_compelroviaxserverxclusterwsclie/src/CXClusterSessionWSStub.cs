@@ -39,11 +39,11 @@ namespace com.pelrovia.xserver.xcluster.wsclient {
             // This string must equal the name of this C# method, because Invoke uses it to find
             // the SOAP attributes declared above. Renaming the method without changing the string
             // breaks the call.
-            string job = "PlanClusters";
+            string methodName = "PlanClusters";
 
             // Values must be listed in the same order as the method parameters, since they are
             // paired with them by position.
-            object[] results = this.Invoke(job, new object[] {
+            object[] results = this.Invoke(methodName, new object[] {
                                     orders,
                                     @params,
                                     context});
@@ -63,9 +63,9 @@ namespace com.pelrovia.xserver.xcluster.wsclient {
         [System.Xml.Serialization.XmlElementAttribute("ClusterParams_2", IsNullable=true)] CClusterParams @params,
         [System.Xml.Serialization.XmlElementAttribute("CallerContext_3", IsNullable=true)] CallerContext context) {
 
-            string job = "StartPlanClusters";
+            string methodName = "StartPlanClusters";
 
-            object[] results = this.Invoke(job, new object[] {
+            object[] results = this.Invoke(methodName, new object[] {
                                     orders,
                                     @params,
                                     context});
@@ -78,9 +78,9 @@ namespace com.pelrovia.xserver.xcluster.wsclient {
         public CClusterPlan FetchClusterPlan([System.Xml.Serialization.XmlElementAttribute("String_1", IsNullable=true)] string id,
         [System.Xml.Serialization.XmlElementAttribute("CallerContext_2", IsNullable=true)] CallerContext context) {
 
-            string job = "FetchClusterPlan";
+            string methodName = "FetchClusterPlan";
 
-            object[] results = this.Invoke(job, new object[] {
+            object[] results = this.Invoke(methodName, new object[] {
                                     id,
                                     context});
 
@@ -93,9 +93,9 @@ namespace com.pelrovia.xserver.xcluster.wsclient {
         [System.Xml.Serialization.XmlElementAttribute("WatchOptions_2", IsNullable=true)] CWatchOptions watchOptions,
         [System.Xml.Serialization.XmlElementAttribute("CallerContext_3", IsNullable=true)] CallerContext context) {
 
-            string job = "WatchJob";
+            string methodName = "WatchJob";
 
-            object[] results = this.Invoke(job, new object[] {
+            object[] results = this.Invoke(methodName, new object[] {
                                     id,
                                     watchOptions,
                                     context});
@@ -108,9 +108,9 @@ namespace com.pelrovia.xserver.xcluster.wsclient {
         public global::com.pelrovia.xserver.common.wsclient.CJob StopJob([System.Xml.Serialization.XmlElementAttribute("String_1", IsNullable=true)] string id,
         [System.Xml.Serialization.XmlElementAttribute("CallerContext_2", IsNullable=true)] CallerContext context) {
 
-            string job = "StopJob";
+            string methodName = "StopJob";
 
-            object[] results = this.Invoke(job, new object[] {
+            object[] results = this.Invoke(methodName, new object[] {
                                     id,
                                     context});
 
@@ -122,9 +122,9 @@ namespace com.pelrovia.xserver.xcluster.wsclient {
         public global::com.pelrovia.xserver.common.wsclient.CJob DeleteJob([System.Xml.Serialization.XmlElementAttribute("String_1", IsNullable=true)] string id,
         [System.Xml.Serialization.XmlElementAttribute("CallerContext_2", IsNullable=true)] CallerContext context) {
 
-            string job = "DeleteJob";
+            string methodName = "DeleteJob";
 
-            object[] results = this.Invoke(job, new object[] {
+            object[] results = this.Invoke(methodName, new object[] {
                                     id,
                                     context});
 
@@ -142,9 +142,9 @@ namespace com.pelrovia.xserver.xcluster.wsclient {
         [System.Xml.Serialization.XmlElementAttribute("WeekParams_2", IsNullable=true)] CWeekParams @params,
         [System.Xml.Serialization.XmlElementAttribute("CallerContext_3", IsNullable=true)] CallerContext context) {
 
-            string job = "PlanWeek";
+            string methodName = "PlanWeek";
 
-            object[] results = this.Invoke(job, new object[] {
+            object[] results = this.Invoke(methodName, new object[] {
                                     orders,
                                     @params,
                                     context});
@@ -159,9 +159,9 @@ namespace com.pelrovia.xserver.xcluster.wsclient {
         [System.Xml.Serialization.XmlElementAttribute("WeekParams_2", IsNullable=true)] CWeekParams @params,
         [System.Xml.Serialization.XmlElementAttribute("CallerContext_3", IsNullable=true)] CallerContext context) {
 
-            string job = "StartPlanWeek";
+            string methodName = "StartPlanWeek";
 
-            object[] results = this.Invoke(job, new object[] {
+            object[] results = this.Invoke(methodName, new object[] {
                                     orders,
                                     @params,
                                     context});
@@ -174,9 +174,9 @@ namespace com.pelrovia.xserver.xcluster.wsclient {
         public CWeekPlan FetchWeekPlan([System.Xml.Serialization.XmlElementAttribute("String_1", IsNullable=true)] string id,
         [System.Xml.Serialization.XmlElementAttribute("CallerContext_2", IsNullable=true)] CallerContext context) {
 
-            string job = "FetchWeekPlan";
+            string methodName = "FetchWeekPlan";
 
-            object[] results = this.Invoke(job, new object[] {
+            object[] results = this.Invoke(methodName, new object[] {
                                     id,
                                     context});
 
@@ -190,9 +190,9 @@ namespace com.pelrovia.xserver.xcluster.wsclient {
         [System.Xml.Serialization.XmlElementAttribute("MultiWeeksParams_2", IsNullable=true)] CMultiWeeksParams @params,
         [System.Xml.Serialization.XmlElementAttribute("CallerContext_3", IsNullable=true)] CallerContext context) {
 
-            string job = "PlanMultiWeeks";
+            string methodName = "PlanMultiWeeks";
 
-            object[] results = this.Invoke(job, new object[] {
+            object[] results = this.Invoke(methodName, new object[] {
                                     orders,
                                     @params,
                                     context});
@@ -207,9 +207,9 @@ namespace com.pelrovia.xserver.xcluster.wsclient {
         [System.Xml.Serialization.XmlElementAttribute("MultiWeeksParams_2", IsNullable=true)] CMultiWeeksParams @params,
         [System.Xml.Serialization.XmlElementAttribute("CallerContext_3", IsNullable=true)] CallerContext context) {
 
-            string job = "StartPlanMultiWeeks";
+            string methodName = "StartPlanMultiWeeks";
 
-            object[] results = this.Invoke(job, new object[] {
+            object[] results = this.Invoke(methodName, new object[] {
                                     orders,
                                     @params,
                                     context});
@@ -222,9 +222,9 @@ namespace com.pelrovia.xserver.xcluster.wsclient {
         public CMultiWeeksPlan FetchMultiWeeksPlan([System.Xml.Serialization.XmlElementAttribute("String_1", IsNullable=true)] string id,
         [System.Xml.Serialization.XmlElementAttribute("CallerContext_2", IsNullable=true)] CallerContext context) {
 
-            string job = "FetchMultiWeeksPlan";
+            string methodName = "FetchMultiWeeksPlan";
 
-            object[] results = this.Invoke(job, new object[] {
+            object[] results = this.Invoke(methodName, new object[] {
                                     id,
                                     context});
 
@@ -237,9 +237,9 @@ namespace com.pelrovia.xserver.xcluster.wsclient {
         public CWeekAssignment[] GetWeekAssignments([System.Xml.Serialization.XmlElementAttribute("WeekAssignmentRules_1", IsNullable=true)] CWeekAssignmentRules rules,
         [System.Xml.Serialization.XmlElementAttribute("CallerContext_2", IsNullable=true)] CallerContext context) {
 
-            string job = "GetWeekAssignments";
+            string methodName = "GetWeekAssignments";
 
-            object[] results = this.Invoke(job, new object[] {
+            object[] results = this.Invoke(methodName, new object[] {
                                     rules,
                                     context});
 
@@ -252,9 +252,9 @@ namespace com.pelrovia.xserver.xcluster.wsclient {
         public CMultiWeeksAssignment[] GetMultiWeeksAssignments([System.Xml.Serialization.XmlElementAttribute("MultiWeeksAssignmentRules_1", IsNullable=true)] CMultiWeeksAssignmentRules rules,
         [System.Xml.Serialization.XmlElementAttribute("CallerContext_2", IsNullable=true)] CallerContext context) {
 
-            string job = "GetMultiWeeksAssignments";
+            string methodName = "GetMultiWeeksAssignments";
 
-            object[] results = this.Invoke(job, new object[] {
+            object[] results = this.Invoke(methodName, new object[] {
                                     rules,
                                     context});
 
@@ -264,9 +264,9 @@ namespace com.pelrovia.xserver.xcluster.wsclient {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://types.xcluster.xserver.pelrovia.com", RequestElementName="getCalculationProgress", ResponseNamespace="http://types.xcluster.xserver.pelrovia.com", ResponseElementName="getCalculationProgressResponse", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(ElementName="result", IsNullable=true)]
         public CCalculationProgress GetCalculationProgress([System.Xml.Serialization.XmlElementAttribute("CallerContext_1", IsNullable=true)] CallerContext context) {
-            string job = "GetCalculationProgress";
+            string methodName = "GetCalculationProgress";
 
-            object[] results = this.Invoke(job, new object[] {
+            object[] results = this.Invoke(methodName, new object[] {
                                     context});
 
             return (global::com.pelrovia.xserver.xcluster.wsclient.CCalculationProgress)results[0];
