@@ -35,7 +35,7 @@ namespace com.pelrovia.jabba.clientbase.wsclient {
 		private const bool DEFAULT_KEEP_ALIVE = false;
 		private const bool DEFAULT_USE_COMPRESSION = true;
 
-		private ChangedEventHandler c;
+		private ChangedEventHandler configChanged;
 
 		public CClientConfig() : this("") {}
 		/// <summary>
@@ -131,8 +131,8 @@ namespace com.pelrovia.jabba.clientbase.wsclient {
 
         private void FireChanged() {
 			// Handlers run synchronously on the thread that called the setter.
-			if (c != null)
-				c(this);
+			if (configChanged != null)
+				configChanged(this);
 		}
 
 		public event ChangedEventHandler ConfigChanged {
@@ -141,11 +141,11 @@ namespace com.pelrovia.jabba.clientbase.wsclient {
 			// one after it.
 			[MethodImplAttribute(MethodImplOptions.Synchronized)]
 				add {
-						c = (ChangedEventHandler)System.Delegate.Combine(c, value);
+						configChanged = (ChangedEventHandler)System.Delegate.Combine(configChanged, value);
 				}
 			[MethodImplAttribute(MethodImplOptions.Synchronized)]
 				remove {
-						c = (ChangedEventHandler)System.Delegate.Remove(c, value);
+						configChanged = (ChangedEventHandler)System.Delegate.Remove(configChanged, value);
 				}
 		}
 	}
