@@ -13,7 +13,7 @@ namespace CompressedWebServices
     public class HttpWebResponseDecompressed : WebResponse
     {
         private string contentType;
-        private Stream decompressedStream = new MemoryStream();
+        private Stream decompressedStream;
         private WebHeaderCollection headers = new WebHeaderCollection();
         private Uri responseUri;
 

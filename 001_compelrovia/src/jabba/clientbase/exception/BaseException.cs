@@ -101,7 +101,7 @@ namespace com.pelrovia.jabba.clientbase.exception
 			String key = "DEFAULT";
 			// The "DEFAULT" key is used when there is no StackElement or it has no error key.
 			if (this.StackElement != null && this.StackElement.ErrorKey!=null) {
-				key = ""+this.StackElement.ErrorKey;
+				key = this.StackElement.ErrorKey;
 			}
 			// GetString returns null for a missing key, and that null is returned unchanged.
 			msg = rm.GetString(key);

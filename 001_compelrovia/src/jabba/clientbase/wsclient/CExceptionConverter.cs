@@ -145,7 +145,7 @@ namespace com.pelrovia.jabba.clientbase.wsclient
                 // The transaction id is appended to the message, e.g. "Timeout TransactionId:42";
                 // a missing attribute leaves it empty.
                 sb.Append(stack.Message).Append(" TransactionId:").Append(transactionId);
-                resultException = (BaseException)ctor.Invoke(new Object[] { sb.ToString(), (Exception)se, stack });
+                resultException = (BaseException)ctor.Invoke(new Object[] { sb.ToString(), se, stack });
                 resultException.TransactionID = transactionId;
             }
             catch

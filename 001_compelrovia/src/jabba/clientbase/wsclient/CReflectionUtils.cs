@@ -38,11 +38,9 @@ namespace com.pelrovia.jabba.clientbase.wsclient {
 					names.Add(info.Name);
 					res.Add(info);
 				}
-				System.Type t1 = t.BaseType;
-				GetProperties(names, res, t1);
-				System.Type[] classes = t.GetInterfaces();
-				foreach (System.Type cl in classes) {
-					GetProperties(names, res, cl);
+				GetProperties(names, res, t.BaseType);
+				foreach (System.Type iface in t.GetInterfaces()) {
+					GetProperties(names, res, iface);
 				}
 			}
 		}
@@ -62,11 +60,9 @@ namespace com.pelrovia.jabba.clientbase.wsclient {
 			if (t != null && (t.IsClass || t.IsInterface)) {
 				MethodInfo[] infos = t.GetMethods(BindingFlags.Instance | BindingFlags.Public);
                 res.AddRange(infos);
-				System.Type t1 = t.BaseType;
-				GetMethods(names, res, t1);
-				System.Type[] classes = t.GetInterfaces();
-				foreach (System.Type cl in classes) {
-					GetMethods(names, res, cl);
+				GetMethods(names, res, t.BaseType);
+				foreach (System.Type iface in t.GetInterfaces()) {
+					GetMethods(names, res, iface);
 				}
 			}
 		}
@@ -182,7 +178,7 @@ namespace com.pelrovia.jabba.clientbase.wsclient {
 				return o;
 			} else {
 				if (o is string) {
-					return (string) o;
+					return o;
 				} else {
 					// Concatenating with "" turns a null into an empty string, so asString never
 					// returns null.
