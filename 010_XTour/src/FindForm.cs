@@ -322,7 +322,7 @@ namespace XTour
                 // Proposals are ordered by insert cost, cheapest first. The anonymous type's
                 // property names become the grid column headers. InsertCost is text with two
                 // decimals, so the raw periods are also kept as numbers for the charts.
-                var tabSortedBySucc = from p in insertOrderProposal
+                var proposalsByCost = from p in insertOrderProposal
                                       orderby p.InsertCost
                                       select new
                                       {
@@ -345,7 +345,7 @@ namespace XTour
                                           tourperiod_s = p.InsertTourPeriod
                                       };
 
-                dgvInsertOrderProposal.DataSource = tabSortedBySucc.ToArray();
+                dgvInsertOrderProposal.DataSource = proposalsByCost.ToArray();
                 dgvInsertOrderProposal.Update();
 
                 // Create Chart
@@ -356,7 +356,7 @@ namespace XTour
                 // The chart x value is the 1-based rank in cost order, and it matches the
                 // "Proposal #" number in the tooltip.
                 int i_ = 1;
-                foreach (var l in tabSortedBySucc)
+                foreach (var l in proposalsByCost)
                 {
                     string text = "Proposal #" + i_.ToString() + "\r\n" +
                         "VehicleId = " + l.TruckId.ToString() + "\r\n" +
@@ -411,7 +411,7 @@ namespace XTour
                 // Only the original input orders are offered here, never the candidate address.
                 // The result replaces insertOrderProposal, which paintPlan reads.
                 this.insertOrderProposal     = this.svcTour.FindUnscheduledOrdersForTour(tourId, arrTransportOrder, arrDepot, fleet, findOrdersForTourParams, inputPlan);
-                var tabDangVarios = from p in insertOrderProposal
+                var proposalRows = from p in insertOrderProposal
                                     select new
                                     {
                                         TruckId = p.InsertInstruction.TruckId,
@@ -430,7 +430,7 @@ namespace XTour
                                         VehicleChanged = p.VehicleChanged,
                                         ChainPositionChanged = p.ChainPositionChanged,
                                     };
-                dgvInsertOrderProposal.DataSource = tabDangVarios.ToArray();
+                dgvInsertOrderProposal.DataSource = proposalRows.ToArray();
                 dgvInsertOrderProposal.Update();
 
                 btnFindUnscheduledOrdersForTour.BackColor = XTour.Properties.Settings.Default.Execution_OK;
@@ -455,7 +455,7 @@ namespace XTour
                 this.findVehiclesForTourParams.ScheduledVehiclesAllowed = cbxScheduledVehiclesAllowed.Checked;
                 this.findVehiclesForTourParams.DepotInsertionAllowed    = cbxDepotInsertionAllowed.Checked;
                 CAssignVehicleProposal[] assignVehicleProposal          = this.svcTour.FindVehiclesForTour(tourId, arrTransportOrder, arrDepot, fleet, findVehiclesForTourParams, inputPlan);
-                var tabDangVarios = from a in assignVehicleProposal
+                var proposalRows = from a in assignVehicleProposal
                                     select new
                                     {
                                         AssignmentCost = a.AssignmentCost,
@@ -472,7 +472,7 @@ namespace XTour
                                         EndDepotId = a.EndDepotId,
                                         EndDepotInserted = a.EndDepotInserted
                                     };
-                dgvAssignVehicleProposal.DataSource = tabDangVarios.ToArray();
+                dgvAssignVehicleProposal.DataSource = proposalRows.ToArray();
                 dgvAssignVehicleProposal.Update();
 
                 btnFindVehiclesForTour.BackColor = XTour.Properties.Settings.Default.Execution_OK;
@@ -504,7 +504,7 @@ namespace XTour
             dictProposals.Clear();
 
             // paint plan
-            double tmpdouble_ = (XTour.Properties.Settings.Default.prioMinSize + XTour.Properties.Settings.Default.prioMaxSize) * 0.25;
+            double symbolSize = (XTour.Properties.Settings.Default.prioMinSize + XTour.Properties.Settings.Default.prioMaxSize) * 0.25;
             foreach (CChain chain in inputPlan.Chains)
                 foreach (CTour tour in chain.Tours)
                 {
@@ -534,7 +534,7 @@ namespace XTour
                             Point tmpp_ = new Point(tmpcoord_.X, tmpcoord_.Y);
                             points.Add(tmpp_);
 
-                            Ptv.XServer.Controls.Map.Symbols.Ball tmpball_ = new Ptv.XServer.Controls.Map.Symbols.Ball() { ToolTip = ((CAbstractTourPoint)(tp)).Description, Color = tmpbrush_.Color, Width = tmpdouble_, Height = tmpdouble_ };
+                            Ptv.XServer.Controls.Map.Symbols.Ball tmpball_ = new Ptv.XServer.Controls.Map.Symbols.Ball() { ToolTip = ((CAbstractTourPoint)(tp)).Description, Color = tmpbrush_.Color, Width = symbolSize, Height = symbolSize };
                             Ptv.XServer.Controls.Map.Layers.Shapes.ShapeCanvas.SetLocation(tmpball_, tmpp_);
                             tmpsl_tour_.Shapes.Add(tmpball_);
 
@@ -604,9 +604,9 @@ namespace XTour
                     CTransportDepot to = (CTransportDepot)lst.Where(o => ((CAbstractTransportOrder)(o)).Id == insertinstruction.OrderId).ToArray()[0];
                     CPlainPoint tmpcoord_ = ((CLogisticPoint)(to).TransportPoint).Location.Point;
                     Point tmpp_ = new Point(tmpcoord_.X, tmpcoord_.Y);
-                    Ptv.XServer.Controls.Map.Symbols.Star tmpball_ = new Ptv.XServer.Controls.Map.Symbols.Star() { ToolTip = ((CAbstractTransportOrder)(to)).Id.ToString(), Color = tmpbrush_.Color, Width = tmpdouble_, Height = tmpdouble_ };
-                    Ptv.XServer.Controls.Map.Layers.Shapes.ShapeCanvas.SetLocation(tmpball_, tmpp_);
-                    tmpsl_proposal_.Shapes.Add(tmpball_);
+                    Ptv.XServer.Controls.Map.Symbols.Star tmpstar_ = new Ptv.XServer.Controls.Map.Symbols.Star() { ToolTip = ((CAbstractTransportOrder)(to)).Id.ToString(), Color = tmpbrush_.Color, Width = symbolSize, Height = symbolSize };
+                    Ptv.XServer.Controls.Map.Layers.Shapes.ShapeCanvas.SetLocation(tmpstar_, tmpp_);
+                    tmpsl_proposal_.Shapes.Add(tmpstar_);
 
                     // create line
                     if (proposal.InsertInstruction.TourId != 0)
@@ -623,7 +623,7 @@ namespace XTour
                                                                                                         : ((CLogisticPoint)(((CTransportDepot)lst.Where(o => ((CAbstractTransportOrder)(o)).Id == tourPointPre.Id).ToArray()[0])).TransportPoint).Location.Point;
                         Point tmpp2_ = new Point(tmpcoord2_.X, tmpcoord2_.Y);
                         points2.Add(tmpp2_);
-                        Ptv.XServer.Controls.Map.Symbols.Ball tmpball2_ = new Ptv.XServer.Controls.Map.Symbols.Ball() { ToolTip = "pre = " + tourPointPre.Description, Color = tmpbrush_.Color, Width = tmpdouble_, Height = tmpdouble_ };
+                        Ptv.XServer.Controls.Map.Symbols.Ball tmpball2_ = new Ptv.XServer.Controls.Map.Symbols.Ball() { ToolTip = "pre = " + tourPointPre.Description, Color = tmpbrush_.Color, Width = symbolSize, Height = symbolSize };
                         Ptv.XServer.Controls.Map.Layers.Shapes.ShapeCanvas.SetLocation(tmpball2_, tmpp2_);
                         tmpsl_proposal_.Shapes.Add(tmpball2_);
 
@@ -635,7 +635,7 @@ namespace XTour
                                                                                                         : ((CLogisticPoint)(((CTransportDepot)lst.Where(o => ((CAbstractTransportOrder)(o)).Id == tourPointPost.Id).ToArray()[0])).TransportPoint).Location.Point;
                         Point tmpp3_ = new Point(tmpcoord3_.X, tmpcoord3_.Y);
                         points2.Add(tmpp3_);
-                        Ptv.XServer.Controls.Map.Symbols.Ball tmpball3_ = new Ptv.XServer.Controls.Map.Symbols.Ball() { ToolTip = "post = " + tourPointPost.Description, Color = tmpbrush_.Color, Width = tmpdouble_, Height = tmpdouble_ };
+                        Ptv.XServer.Controls.Map.Symbols.Ball tmpball3_ = new Ptv.XServer.Controls.Map.Symbols.Ball() { ToolTip = "post = " + tourPointPost.Description, Color = tmpbrush_.Color, Width = symbolSize, Height = symbolSize };
                         Ptv.XServer.Controls.Map.Layers.Shapes.ShapeCanvas.SetLocation(tmpball3_, tmpp3_);
                         tmpsl_proposal_.Shapes.Add(tmpball3_);
                     }
@@ -733,7 +733,7 @@ namespace XTour
                 this.findToursForVehicleParams.DepotInsertionAllowed = cbxDepotInsertionAllowed.Checked;
 
                 CAssignVehicleProposal[] assignVehicleProposal       = this.svcTour.FindToursForVehicle(vehicleId, arrTransportOrder, arrDepot, fleet, findToursForVehicleParams, inputPlan);
-                var tabDangVarios = from a in assignVehicleProposal
+                var proposalRows = from a in assignVehicleProposal
                                     select new
                                     {
                                         ScheduledVehicle = a.ScheduledVehicle,
@@ -750,7 +750,7 @@ namespace XTour
                                         EndDepotId = a.EndDepotId,
                                         EndDepotInserted = a.EndDepotInserted
                                     };
-                dgvAssignVehicleProposal.DataSource = tabDangVarios.ToArray();
+                dgvAssignVehicleProposal.DataSource = proposalRows.ToArray();
                 dgvAssignVehicleProposal.Update();
 
                 btnFindToursForVehicle.BackColor = XTour.Properties.Settings.Default.Execution_OK;
