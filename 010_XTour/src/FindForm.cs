@@ -490,13 +490,13 @@ namespace XTour
 
         /// <summary>
         /// Draws the input tours that received proposals, then one star and one animated connector
-        /// per proposal. Every entry in lst must be a CTransportDepot whose TransportPoint is a
-        /// CLogisticPoint, or the casts throw. Callers catch that and show it as an error.
+        /// per proposal. Every entry in lst must be a CTransportDepot, or the casts throw. Callers
+        /// catch that and show it as an error.
         /// </summary>
         public void paintPlan(List<CTransportOrder> lst)
         {
             // set initial zoom
-            formsMap1.SetEnvelope(new Ptv.XServer.Controls.Map.MapRectangle(lst.Select(p => new System.Windows.Point(((CLogisticPoint)((CTransportDepot)p).TransportPoint).Location.Point.X, ((CLogisticPoint)((CTransportDepot)p).TransportPoint).Location.Point.Y))), "PTV_MERCATOR");
+            formsMap1.SetEnvelope(new Ptv.XServer.Controls.Map.MapRectangle(lst.Select(p => new System.Windows.Point(((CTransportDepot)p).TransportPoint.Location.Point.X, ((CTransportDepot)p).TransportPoint.Location.Point.Y))), "PTV_MERCATOR");
 
             // clean the map
             foreach (Ptv.XServer.Controls.Map.Layers.Shapes.ShapeLayer tmpsl_ in dictProposals.Values)
@@ -529,12 +529,12 @@ namespace XTour
                             // Depot points are resolved among the depots and all others among
                             // the input orders, matching on Id and taking the first hit. Every
                             // tour point Id must exist there, or indexing the empty result throws.
-                            CPlainPoint tmpcoord_ = (((CAbstractTourPoint)(tp)).Type == TourPointType.Depot) ? ((CLogisticPoint)(arrDepot.Where(d => ((CLogisticPoint)(d)).Id == ((CAbstractTourPoint)(tp)).Id).ToArray()[0])).Location.Point
-                                                                                                    : ((CLogisticPoint)(((CTransportDepot)arrTransportOrder.Where(to => ((CAbstractTransportOrder)(to)).Id == ((CAbstractTourPoint)(tp)).Id).ToArray()[0])).TransportPoint).Location.Point;
+                            CPlainPoint tmpcoord_ = (tp.Type == TourPointType.Depot) ? arrDepot.Where(d => d.Id == tp.Id).ToArray()[0].Location.Point
+                                                                                                    : ((CTransportDepot)arrTransportOrder.Where(to => to.Id == tp.Id).ToArray()[0]).TransportPoint.Location.Point;
                             Point tmpp_ = new Point(tmpcoord_.X, tmpcoord_.Y);
                             points.Add(tmpp_);
 
-                            Ptv.XServer.Controls.Map.Symbols.Ball tmpball_ = new Ptv.XServer.Controls.Map.Symbols.Ball() { ToolTip = ((CAbstractTourPoint)(tp)).Description, Color = tmpbrush_.Color, Width = symbolSize, Height = symbolSize };
+                            Ptv.XServer.Controls.Map.Symbols.Ball tmpball_ = new Ptv.XServer.Controls.Map.Symbols.Ball() { ToolTip = tp.Description, Color = tmpbrush_.Color, Width = symbolSize, Height = symbolSize };
                             Ptv.XServer.Controls.Map.Layers.Shapes.ShapeCanvas.SetLocation(tmpball_, tmpp_);
                             tmpsl_tour_.Shapes.Add(tmpball_);
 
@@ -601,10 +601,10 @@ namespace XTour
                     // The candidate is found in lst by the proposal's OrderId and always drawn
                     // with the first palette brush. The brush is replaced with the tour color
                     // before the connector is drawn.
-                    CTransportDepot to = (CTransportDepot)lst.Where(o => ((CAbstractTransportOrder)(o)).Id == insertinstruction.OrderId).ToArray()[0];
-                    CPlainPoint tmpcoord_ = ((CLogisticPoint)(to).TransportPoint).Location.Point;
+                    CTransportDepot to = (CTransportDepot)lst.Where(o => o.Id == insertinstruction.OrderId).ToArray()[0];
+                    CPlainPoint tmpcoord_ = to.TransportPoint.Location.Point;
                     Point tmpp_ = new Point(tmpcoord_.X, tmpcoord_.Y);
-                    Ptv.XServer.Controls.Map.Symbols.Star tmpstar_ = new Ptv.XServer.Controls.Map.Symbols.Star() { ToolTip = ((CAbstractTransportOrder)(to)).Id.ToString(), Color = tmpbrush_.Color, Width = symbolSize, Height = symbolSize };
+                    Ptv.XServer.Controls.Map.Symbols.Star tmpstar_ = new Ptv.XServer.Controls.Map.Symbols.Star() { ToolTip = to.Id.ToString(), Color = tmpbrush_.Color, Width = symbolSize, Height = symbolSize };
                     Ptv.XServer.Controls.Map.Layers.Shapes.ShapeCanvas.SetLocation(tmpstar_, tmpp_);
                     tmpsl_proposal_.Shapes.Add(tmpstar_);
 
@@ -619,8 +619,8 @@ namespace XTour
                         CTourPoint tourPointPre = tour.TourPoints[insertinstruction.PositionNumber - 2];
                         // Neighbours are resolved in lst, which also holds the candidate, rather
                         // than in arrTransportOrder.
-                        CPlainPoint tmpcoord2_ = (tourPointPre.Type == TourPointType.Depot) ? ((CLogisticPoint)(arrDepot.Where(d => ((CLogisticPoint)(d)).Id == tourPointPre.Id).ToArray()[0])).Location.Point
-                                                                                                        : ((CLogisticPoint)(((CTransportDepot)lst.Where(o => ((CAbstractTransportOrder)(o)).Id == tourPointPre.Id).ToArray()[0])).TransportPoint).Location.Point;
+                        CPlainPoint tmpcoord2_ = (tourPointPre.Type == TourPointType.Depot) ? arrDepot.Where(d => d.Id == tourPointPre.Id).ToArray()[0].Location.Point
+                                                                                                        : ((CTransportDepot)lst.Where(o => o.Id == tourPointPre.Id).ToArray()[0]).TransportPoint.Location.Point;
                         Point tmpp2_ = new Point(tmpcoord2_.X, tmpcoord2_.Y);
                         points2.Add(tmpp2_);
                         Ptv.XServer.Controls.Map.Symbols.Ball tmpball2_ = new Ptv.XServer.Controls.Map.Symbols.Ball() { ToolTip = "pre = " + tourPointPre.Description, Color = tmpbrush_.Color, Width = symbolSize, Height = symbolSize };
@@ -631,8 +631,8 @@ namespace XTour
 
                         //post tour point
                         CTourPoint tourPointPost = tour.TourPoints[insertinstruction.PositionNumber - 1];
-                        CPlainPoint tmpcoord3_ = (tourPointPost.Type == TourPointType.Depot) ? ((CLogisticPoint)(arrDepot.Where(d => ((CLogisticPoint)(d)).Id == tourPointPost.Id).ToArray()[0])).Location.Point
-                                                                                                        : ((CLogisticPoint)(((CTransportDepot)lst.Where(o => ((CAbstractTransportOrder)(o)).Id == tourPointPost.Id).ToArray()[0])).TransportPoint).Location.Point;
+                        CPlainPoint tmpcoord3_ = (tourPointPost.Type == TourPointType.Depot) ? arrDepot.Where(d => d.Id == tourPointPost.Id).ToArray()[0].Location.Point
+                                                                                                        : ((CTransportDepot)lst.Where(o => o.Id == tourPointPost.Id).ToArray()[0]).TransportPoint.Location.Point;
                         Point tmpp3_ = new Point(tmpcoord3_.X, tmpcoord3_.Y);
                         points2.Add(tmpp3_);
                         Ptv.XServer.Controls.Map.Symbols.Ball tmpball3_ = new Ptv.XServer.Controls.Map.Symbols.Ball() { ToolTip = "post = " + tourPointPost.Description, Color = tmpbrush_.Color, Width = symbolSize, Height = symbolSize };
@@ -646,7 +646,7 @@ namespace XTour
                         // add start
                         if (vehicle.DepotIdStart != -1)
                         {
-                            CDepot cdepot = arrDepot.Where(d => ((CLogisticPoint)(d)).Id == vehicle.DepotIdStart).ToArray()[0];
+                            CDepot cdepot = arrDepot.Where(d => d.Id == vehicle.DepotIdStart).ToArray()[0];
                             newtour_tourpointlist.Add(new CTourPoint()
                             {
                                 Description = cdepot.Description,
@@ -667,7 +667,7 @@ namespace XTour
                         // add end
                         if (vehicle.DepotIdEnd != -1)
                         {
-                            CDepot cdepot = arrDepot.Where(d => ((CLogisticPoint)(d)).Id == vehicle.DepotIdEnd).ToArray()[0];
+                            CDepot cdepot = arrDepot.Where(d => d.Id == vehicle.DepotIdEnd).ToArray()[0];
                             newtour_tourpointlist.Add(new CTourPoint()
                             {
                                 Description = cdepot.Description,

@@ -313,7 +313,7 @@ namespace XTour
                 {
                     Descr = descr,
                     Name = tbxMapping_icon_transportpoint.Text,
-                    Position = ( td.TransportPoint as CLogisticPoint ).Location
+                    Position = td.TransportPoint.Location
                 };
 
                 lstBitmap.Add( b );
@@ -373,12 +373,12 @@ namespace XTour
 
                         if ( tp.Type == TourPointType.Depot )
                         {
-                            p = ( this.getDepotByID( tp.Id ) as CLogisticPoint).Location.Point;
+                            p = this.getDepotByID( tp.Id ).Location.Point;
                             descr = tbxMapping_icon_scheduledDepot.Text;
                         }
                         else if ( tp.Type == TourPointType.TransportPoint )
                         {
-                            p = ( this.getTransportDepotByID( tp.Id ).TransportPoint as CLogisticPoint).Location.Point;
+                            p = this.getTransportDepotByID( tp.Id ).TransportPoint.Location.Point;
                             descr = tbxMapping_icon_scheduledOrder.Text;
                         }
 
@@ -502,7 +502,7 @@ namespace XTour
                                 new CText()
                                 {
                                     Text = tp.Id.ToString(),
-                                    Position = tp.Type == TourPointType.Depot ? (this.getDepotByID( tp.Id )as CLogisticPoint).Location : ( this.getTransportDepotByID( tp.Id ).TransportPoint as CLogisticPoint).Location
+                                    Position = tp.Type == TourPointType.Depot ? this.getDepotByID( tp.Id ).Location : this.getTransportDepotByID( tp.Id ).TransportPoint.Location
                                 } );
                         }
                     }

@@ -729,8 +729,8 @@ namespace XTour
                         }
                     }
 
-                    ((AClientBase)svcTour).Timeout = Convert.ToInt32(tbxTimeout.Text);
-                    ((AClientBase)svcTour).CallerContext = cc;
+                    svcTour.Timeout = Convert.ToInt32(tbxTimeout.Text);
+                    svcTour.CallerContext = cc;
 
                     // The measured time includes creating the progress form and the serialisation.
                     DateTime dtStart = DateTime.Now;

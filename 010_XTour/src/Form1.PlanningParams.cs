@@ -547,8 +547,8 @@ namespace XTour
                         result.Add(
                             new CInterval
                             {
-                                From = (Convert.ToInt32(from) + (i * (60 * 60 * 24))),
-                                Till = (Convert.ToInt32(till) + (i * (60 * 60 * 24)))
+                                From = (from + (i * (60 * 60 * 24))),
+                                Till = (till + (i * (60 * 60 * 24)))
                             }
                         );
                     }

@@ -205,10 +205,10 @@ namespace XTour
 
 
 			//calculate separator
-			double minx = arrTransportDepot.Min(order => (order.TransportPoint as CLogisticPoint).Location.Point.X);
-			double maxx = arrTransportDepot.Max(order => (order.TransportPoint as CLogisticPoint).Location.Point.X);
-			double miny = arrTransportDepot.Min(order => (order.TransportPoint as CLogisticPoint).Location.Point.Y);
-			double maxy = arrTransportDepot.Max(order => (order.TransportPoint as CLogisticPoint).Location.Point.Y);
+			double minx = arrTransportDepot.Min(order => order.TransportPoint.Location.Point.X);
+			double maxx = arrTransportDepot.Max(order => order.TransportPoint.Location.Point.X);
+			double miny = arrTransportDepot.Min(order => order.TransportPoint.Location.Point.Y);
+			double maxy = arrTransportDepot.Max(order => order.TransportPoint.Location.Point.Y);
 
 			// For example, minx 10 and maxx 30 give centerx 20 and diffx 20. The horizontal
 			// separator then runs from -10 to 50, one box width past each side.
@@ -261,7 +261,7 @@ namespace XTour
 
 				Ball b = new Ball { Width = size, Height = size, Color = brushOrder.Color, ToolTip = label };
 				
-				Point ploc = getPoint((order.TransportPoint as CLogisticPoint).Location);
+				Point ploc = getPoint(order.TransportPoint.Location);
 				ShapeCanvas.SetLocation(b, ploc);
 				slOrders.Shapes.Add(b);
 
@@ -276,7 +276,7 @@ namespace XTour
 					// lines.
 					foreach (var depot in arrDepot.Where(d => potential_depots.Contains(d.Id)))
 					{
-						Point loc = getPoint((depot as CLogisticPoint).Location);
+						Point loc = getPoint(depot.Location);
 
 						if (order.DeliveryQuantities != null)
 						{
@@ -306,7 +306,7 @@ namespace XTour
 				}
 				// for every higher order number add a line between both corresponding orders of same site
 				foreach (CTransportDepot order2 in arrTransportDepot
-					.Where(o => o.Id > order.Id && o.TransportPoint.SiteId != null && o.TransportPoint.SiteId.Equals((order.TransportPoint as CLogisticPoint).SiteId)))
+					.Where(o => o.Id > order.Id && o.TransportPoint.SiteId != null && o.TransportPoint.SiteId.Equals(order.TransportPoint.SiteId)))
 				{
 					Point loc2 = getPoint(order2.TransportPoint.Location.Point);
 					PointCollection mypoints = new PointCollection();
@@ -385,7 +385,7 @@ namespace XTour
 					// unchanged. The first stop at a new site is drawn at double size, so sites A,
 					// A, B give sizes 2s, s, 2s. A stop after an order without a site id is always
 					// doubled.
-					NullableInt LocationID = null;
+					NullableInt previousSiteId = null;
 					foreach (CTourPoint tp in tour.TourPoints)
 					{
 						Point ptRoute;
@@ -396,7 +396,7 @@ namespace XTour
 						// id. An unmatched id returns null and throws.
 						if (tp.Type == TourPointType.Depot)
 						{
-							ptRoute = getPoint((getDepotByID(tp.Id) as CLogisticPoint).Location.Point);
+							ptRoute = getPoint(getDepotByID(tp.Id).Location.Point);
 						}
 						else
 						{
@@ -404,25 +404,25 @@ namespace XTour
 							toolTip = "ScheduledOrder\r\n" + getLabel(scheduledOrder);
 							ptRoute = getPoint(scheduledOrder.TransportPoint.Location);
 							size = getSizeByPrio(Convert.ToDouble(scheduledOrder.Priority.Val));
-							if (LocationID == null || !LocationID.Equals(scheduledOrder.TransportPoint.SiteId))
+							if (previousSiteId == null || !previousSiteId.Equals(scheduledOrder.TransportPoint.SiteId))
 							{
 								size *= 2;
-								LocationID = scheduledOrder.TransportPoint.SiteId;
+								previousSiteId = scheduledOrder.TransportPoint.SiteId;
 							}
 							// The shape encodes the quantities: both gives a diamond, pickup only
 							// TriangleDown, delivery only TriangleUp, neither a cube.
 							if (scheduledOrder.PickupQuantities != null
 								&& scheduledOrder.DeliveryQuantities != null)
 							{
-								Diamond d20 = new Diamond { Width = size, Height = size, Color = col , ToolTip = toolTip};
-								ShapeCanvas.SetLocation(d20, ptRoute);
-								slScheduledOrders.Shapes.Add(d20);
+								Diamond diamond = new Diamond { Width = size, Height = size, Color = col , ToolTip = toolTip};
+								ShapeCanvas.SetLocation(diamond, ptRoute);
+								slScheduledOrders.Shapes.Add(diamond);
 							}
 							else if (scheduledOrder.PickupQuantities != null)
 							{
-								TriangleDown tu = new TriangleDown { Width = size, Height = size, Color = col, ToolTip = toolTip };
-								ShapeCanvas.SetLocation(tu, ptRoute);
-								slScheduledOrders.Shapes.Add(tu);
+								TriangleDown td = new TriangleDown { Width = size, Height = size, Color = col, ToolTip = toolTip };
+								ShapeCanvas.SetLocation(td, ptRoute);
+								slScheduledOrders.Shapes.Add(td);
 
 							}
 							else if (scheduledOrder.DeliveryQuantities != null)
@@ -674,7 +674,7 @@ namespace XTour
                 if (p.TransportPoint.Id == id)
                     return p.TransportPoint;
             foreach (var p in arrDepot)
-                if ((p as CLogisticPoint).Id == id)
+                if (p.Id == id)
                     return p;
             return null;
         }
@@ -693,7 +693,7 @@ namespace XTour
         public CDepot getDepotByID(int id)
         {
             foreach (var p in arrDepot)
-                if ((p as CLogisticPoint).Id == id)
+                if (p.Id == id)
                     return p;
             return null;
         }

@@ -158,8 +158,7 @@ namespace XTour
         }
 
         /// <summary>
-        /// Every unscheduled id must be a key of dictTransportDepot, and its entry must be a
-        /// CTransportOrder, or the lookup or cast throws.
+        /// Every unscheduled id must be a key of dictTransportDepot, or the lookup throws.
         /// </summary>
         public void unscheduledOrders_clicked(object sender, EventArgs e)
         {
@@ -169,14 +168,14 @@ namespace XTour
 
             var datasource = dsbases.Select(order => new
             {
-                OrderId = ((CAbstractTransportOrder)order).Id,
-                VehicleRequirements = ((CTransportOrder)order).VehicleRequirements,
-                Priority = ((CAbstractTransportOrder)order).Priority,
-                ProductId = ((CAbstractTransportOrder)order).ProductId,
-                AreaNumber = ((CTransportOrder)order).AreaNumber,
+                OrderId = order.Id,
+                VehicleRequirements = order.VehicleRequirements,
+                Priority = order.Priority,
+                ProductId = order.ProductId,
+                AreaNumber = order.AreaNumber,
                 Pickups = xTools.encodeQuantities(order.PickupQuantities),
                 Deliveries = xTools.encodeQuantities(order.DeliveryQuantities),
-                MaxLoadingArea = xTools.encodeLoadingArea(((CTransportOrder)order).MaxLoadingArea)
+                MaxLoadingArea = xTools.encodeLoadingArea(order.MaxLoadingArea)
             });
             // Unbinding and refreshing first clears the previous grid before a row set of a
             // different shape is bound.
@@ -311,8 +310,8 @@ namespace XTour
                 description = TourPoint.Description,
                 Priority = TourPoint.Result.OrderId != null ? dictTransportDepot[TourPoint.Result.OrderId.Val].Priority : null,
                 ProductId = TourPoint.Result.OrderId != null ? dictTransportDepot[TourPoint.Result.OrderId.Val].ProductId : null,
-                area = TourPoint.Result.OrderId != null ? ((CTransportOrder)dictTransportDepot[TourPoint.Result.OrderId.Val]).AreaNumber : null,
-                SiteID = TourPoint.Result.OrderId != null ? ((CLogisticPoint)dictTransportDepot[TourPoint.Result.OrderId.Val].TransportPoint).SiteId : null,
+                area = TourPoint.Result.OrderId != null ? dictTransportDepot[TourPoint.Result.OrderId.Val].AreaNumber : null,
+                SiteID = TourPoint.Result.OrderId != null ? dictTransportDepot[TourPoint.Result.OrderId.Val].TransportPoint.SiteId : null,
                 startDistance = xTools.encodeDistance(TourPoint.Result.StartDistance),
                 drivingDistance = xTools.encodeDistance(TourPoint.Result.DrivingDistance),
                 metricSpeed = xTools.encodeSpeed(TourPoint.Result.DrivingDistance, TourPoint.Result.DrivingPeriod),
@@ -323,9 +322,9 @@ namespace XTour
                 pad4 = TourPoint.Result.CurrentQuantities.Quantities[4],
                 maxPickups = TourPoint.Result.OrderId != null ? xTools.encodeQuantities(dictTransportDepot[TourPoint.Result.OrderId.Val].PickupQuantities) : null,
                 maxDeliveries = TourPoint.Result.OrderId != null ? xTools.encodeQuantities(dictTransportDepot[TourPoint.Result.OrderId.Val].DeliveryQuantities) : null,
-                maxLoadingArea = TourPoint.Result.OrderId != null ? xTools.encodeLoadingArea(((CTransportOrder)dictTransportDepot[TourPoint.Result.OrderId.Val]).MaxLoadingArea) : null,
-                VehicleRequirements = TourPoint.Result.OrderId != null ? xTools.encodeIntArray(((CTransportOrder)dictTransportDepot[TourPoint.Result.OrderId.Val]).VehicleRequirements) : null,
-                VehicleExclusions = TourPoint.Result.OrderId != null ? xTools.encodeIntArray(((CTransportOrder)dictTransportDepot[TourPoint.Result.OrderId.Val]).VehicleExclusions) : null,
+                maxLoadingArea = TourPoint.Result.OrderId != null ? xTools.encodeLoadingArea(dictTransportDepot[TourPoint.Result.OrderId.Val].MaxLoadingArea) : null,
+                VehicleRequirements = TourPoint.Result.OrderId != null ? xTools.encodeIntArray(dictTransportDepot[TourPoint.Result.OrderId.Val].VehicleRequirements) : null,
+                VehicleExclusions = TourPoint.Result.OrderId != null ? xTools.encodeIntArray(dictTransportDepot[TourPoint.Result.OrderId.Val].VehicleExclusions) : null,
                 tourFixed = TourPoint.TourFixed,
                 RemainPlanned = TourPoint.RemainPlanned,
                 drivingPeriod = xTools.encodePeriodRel(TourPoint.Result.DrivingPeriod),
