@@ -142,19 +142,19 @@ namespace XTour
                 // empty.
                 if (plan.Result.UnscheduledOrderIds != null)
                     msChains.Items.Add(new ToolStripMenuItem("unscheduledOrders", null, unscheduledOrders_clicked));
-                var usecase = new ToolStripMenuItem("Usecase");
+                var usecaseMenu = new ToolStripMenuItem("Usecase");
                 foreach (USECASE uc in Enum.GetValues(typeof(USECASE)))
-                    usecase.DropDownItems.Add(new ToolStripMenuItem(uc.ToString(), null, changeUsecase));
-                msChains.Items.Add(usecase);
+                    usecaseMenu.DropDownItems.Add(new ToolStripMenuItem(uc.ToString(), null, changeUsecase));
+                msChains.Items.Add(usecaseMenu);
             }
         }
 
         public void changeUsecase(object sender, EventArgs e)
         {
-            ToolStripMenuItem list = (ToolStripMenuItem)sender;
+            ToolStripMenuItem item = (ToolStripMenuItem)sender;
             // This relies on each item's text being exactly an enum name, as createMenu labels
             // them with uc.ToString(). Any other text makes Enum.Parse throw.
-            usecase = (USECASE)Enum.Parse(typeof(USECASE), list.Text);
+            usecase = (USECASE)Enum.Parse(typeof(USECASE), item.Text);
         }
 
         /// <summary>
