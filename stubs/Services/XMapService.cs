@@ -146,10 +146,10 @@ namespace Stubs.Services
                     if (info != ObjectInfoType.NONE) infos.Add(new CObjectInfos { _name = layer._name, _objects = objects.ToArray() });
                 }
                 if (mapParams != null && mapParams._showScale) DrawScale(g, v, mapParams._useMiles);
-                MemoryStream png = new MemoryStream();
+                MemoryStream image = new MemoryStream();
                 ImageFormat format = imageInfo.Format == ImageFileFormat.JPG ? ImageFormat.Jpeg : imageInfo.Format == ImageFileFormat.GIF ? ImageFormat.Gif : imageInfo.Format == ImageFileFormat.BMP ? ImageFormat.Bmp : ImageFormat.Png;
-                bitmap.Save(png, format);
-                return new CMap { _image = new CImage { _rawImage = include ? png.ToArray() : null }, _visibleSection = visible, _objects = infos.ToArray() };
+                bitmap.Save(image, format);
+                return new CMap { _image = new CImage { _rawImage = include ? image.ToArray() : null }, _visibleSection = visible, _objects = infos.ToArray() };
             }
         }
 
