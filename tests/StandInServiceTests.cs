@@ -87,7 +87,7 @@ namespace XTourSuite.Tests
             client.RunCalculateDistanceTable(id, new[] { A, B }, null, job => { });
             CDistPeriod d = Road(id)._distPeriod;
             Assert.InRange(d._dist, 6000, 7000); // 10 km of Mercator at 47.4 degrees north
-            Assert.Equal((int)Math.Round(d._dist / (50 / 3.6)), d._period);
+            Assert.Equal((int)Math.Round(d._dist / Stubs.Services.Geo.Speed), d._period);
             Assert.Equal(2, client.GetLocations(id).Length);
             Assert.Equal("t", client.GetDimaProfile(id)[0]._dimaProfile._description);
             Assert.False(client.GetCalculationProgress(id)._active);
