@@ -696,7 +696,7 @@ namespace XTour
 
                             // we set the TourPointFixated stuff for all tours
                             List<CChain> lstChains = new List<CChain>();
-                            for (int indexChain = 0; indexChain < plan.Chains.Length; indexChain++)
+                            for (int indexChain = 0; plan.Chains != null && indexChain < plan.Chains.Length; indexChain++)
                             {
                                 CChain curChain = plan.Chains[indexChain];
                                 // The chains of vehicles that are not sick stay in the plan and
