@@ -366,17 +366,19 @@ namespace XTour
 
             // Every chain is scanned, and each one whose menu holds the clicked item binds the
             // grid.
-            for (int i = 0; i < plan.Chains.Length; i++)
+            CChain[] chains = plan.Chains.OrderBy(Chain => Chain.VehicleId).ToArray();
+            for (int i = 0; i < chains.Length; i++)
             {
-                CChain chain = plan.Chains.OrderBy(Chain => Chain.VehicleId).ToArray()[i];
+                CChain chain = chains[i];
                 ToolStripMenuItem daychain = (ToolStripMenuItem)myplan.DropDownItems[i];
                 bool found = false;
                 List<CTourPoint> tourpointsperchain = new List<CTourPoint>();
                 // Only the first chain.Tours.Length sub-items are compared, so the two trailing
                 // items never count as found here and fall through to the branch below.
-                for (int j = 0; j < chain.Tours.Length; j++)
+                CTour[] tours = chain.Tours.OrderBy(Tour => Tour.Id).ToArray();
+                for (int j = 0; j < tours.Length; j++)
                 {
-                    CTour tour = chain.Tours.OrderBy(Tour => Tour.Id).ToArray()[j];
+                    CTour tour = tours[j];
                     ToolStripMenuItem daytour = (ToolStripMenuItem)daychain.DropDownItems[j];
                     if (daytour == (ToolStripMenuItem)sender)
                     {
