@@ -225,8 +225,8 @@ namespace XTour
 
                             // Only the first quantity dimension is charted. A missing quantity
                             // object counts as 0.
-                            int pickup = (tour.Result.PickupQuantities == null) ? 0 : tour.Result.PickupQuantities.Quantities[0];
-                            int delivery = (tour.Result.DeliveryQuantities == null) ? 0 : tour.Result.DeliveryQuantities.Quantities[0];
+                            int pickup = xTools.firstQuantity(tour.Result.PickupQuantities);
+                            int delivery = xTools.firstQuantity(tour.Result.DeliveryQuantities);
 
                             chartQuantities.Series[0].Points.AddXY(legend_tour, pickup);
                             chartQuantities.Series[1].Points.AddXY("Delivery", delivery);

@@ -75,8 +75,8 @@ namespace XTour
                 ScheduledVehicleIds = p.Result.ScheduledVehicleIds == null ? 0 : p.Result.ScheduledVehicleIds.Length,
                 UnscheduledVehicleIds = p.Result.UnscheduledVehicleIds == null ? 0 : p.Result.UnscheduledVehicleIds.Length,
                 UnscheduledOrderAnalysisResults = p.Result.UnscheduledOrderAnalysisResults == null ? 0 : p.Result.UnscheduledOrderAnalysisResults.Length,
-                PickupsSum = p.Chains == null ? 0 : p.Chains.Sum(c => c.Tours.Sum(t => t.Result.PickupQuantities == null ? 0 : t.Result.PickupQuantities.Quantities[0])),
-                DeliveriesSum = p.Chains == null ? 0 : p.Chains.Sum(c => c.Tours.Sum(t => t.Result.DeliveryQuantities == null ? 0 : t.Result.DeliveryQuantities.Quantities[0]))
+                PickupsSum = p.Chains == null ? 0 : p.Chains.Sum(c => c.Tours.Sum(t => xTools.firstQuantity(t.Result.PickupQuantities))),
+                DeliveriesSum = p.Chains == null ? 0 : p.Chains.Sum(c => c.Tours.Sum(t => xTools.firstQuantity(t.Result.DeliveryQuantities)))
             });
 
             dataGridView.DataSource = datasource.ToArray();
@@ -229,8 +229,8 @@ namespace XTour
                 DistIn = xTools.encodeDistance(Chain.Result.DistanceFromStartLocation),
                 TripOut = xTools.encodePeriodRel(Chain.Result.PeriodToEndLocation),
                 DistOut = xTools.encodeDistance(Chain.Result.DistanceToEndLocation),
-                Pickups = Chain.Tours.Sum(t => t.Result.PickupQuantities == null ? 0 : t.Result.PickupQuantities.Quantities[0]),
-                Deliveries = Chain.Tours.Sum(t => t.Result.DeliveryQuantities == null ? 0 : t.Result.DeliveryQuantities.Quantities[0])
+                Pickups = Chain.Tours.Sum(t => xTools.firstQuantity(t.Result.PickupQuantities)),
+                Deliveries = Chain.Tours.Sum(t => xTools.firstQuantity(t.Result.DeliveryQuantities))
             });
             dataGridView.DataSource = null;
             dataGridView.Update();
@@ -287,8 +287,8 @@ namespace XTour
                         AvailDepotPck = Tour.Result.DepotAvailabilityForPickups,
                         Prohibitions = Tour.Result.Violations == null ? 0 : Tour.Result.Violations.Length,
                         RemainDS = Tour.Result.RemainingPeriods,
-                        Pickup = Tour.Result.PickupQuantities == null ? 0 : Tour.Result.PickupQuantities.Quantities[0],
-                        Delivery = Tour.Result.DeliveryQuantities == null ? 0 : Tour.Result.DeliveryQuantities.Quantities[0]
+                        Pickup = xTools.firstQuantity(Tour.Result.PickupQuantities),
+                        Delivery = xTools.firstQuantity(Tour.Result.DeliveryQuantities)
                     });
                     dataGridView.DataSource = null;
                     dataGridView.Update();

@@ -30,6 +30,12 @@ namespace XTour
                 flush(c);
         }
 
+        /// <summary>The first quantity, or 0 when there is no quantity object.</summary>
+        public static int firstQuantity(CQuantities q)
+        {
+            return q == null ? 0 : q.Quantities[0];
+        }
+
         public static String encodeQuantities(CQuantities q)
         {
             if (q == null) return "n.a.";
