@@ -296,9 +296,10 @@ namespace XTour
         private void tbxDriverRegulations_BeginningOfCalendarWeek_TextChanged(object sender, EventArgs e)
         {
             string input = this.tbxDriverRegulations_BeginningOfCalendarWeek.Text;
-            // An empty box sets zero; any other non-numeric text makes Convert.ToInt32 throw on
-            // every keystroke. Only the first driver regulation entry is changed.
-            this.driverRegulations[0].BeginningOfCalendarWeek = input != "" ? Convert.ToInt32(input) : 0;
+            // An empty box, or text that is not (yet) a whole number such as a lone "-", sets
+            // zero. Only the first driver regulation entry is changed.
+            int week;
+            this.driverRegulations[0].BeginningOfCalendarWeek = int.TryParse(input, out week) ? week : 0;
         }
 
         private void btnPlanTerritories_Click(object sender, EventArgs e)
