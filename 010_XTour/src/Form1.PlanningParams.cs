@@ -497,11 +497,10 @@ namespace XTour
                 return null;
 
             List<CQuantities> cq = new List<CQuantities>();
-            // Each row is split on '\r' and must hold at least five ';'-separated integers, one
-            // per quantity slot. A row with fewer items throws IndexOutOfRangeException. A '\n'
-            // left at the start of a row by "\r\n" line ends is accepted, because Convert.ToInt32
-            // allows leading and trailing white space.
-            string[] rows = capa.Split('\r');
+            // Each row is a line of the text and must hold at least five ';'-separated integers,
+            // one per quantity slot. A row with fewer items throws IndexOutOfRangeException. Empty
+            // lines, such as the one after a closing line break, are no rows.
+            string[] rows = capa.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
             foreach (string row in rows)
             {
                 string[] items = row.Split(';');
