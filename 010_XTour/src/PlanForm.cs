@@ -304,7 +304,7 @@ namespace XTour
         {
             // Points without an OrderId get null in every order-derived column. Any OrderId that
             // is set must be a key of dictTransportDepot, or the indexer throws
-            // KeyNotFoundException.
+            // KeyNotFoundException. The pad columns show 0 for a quantity slot the plan doesn't use.
             var datasource = tourPoints.Select(TourPoint => new
             {
                 description = TourPoint.Description,
@@ -315,11 +315,11 @@ namespace XTour
                 startDistance = xTools.encodeDistance(TourPoint.Result.StartDistance),
                 drivingDistance = xTools.encodeDistance(TourPoint.Result.DrivingDistance),
                 metricSpeed = xTools.encodeSpeed(TourPoint.Result.DrivingDistance, TourPoint.Result.DrivingPeriod),
-                pad0 = TourPoint.Result.CurrentQuantities.Quantities[0],
-                pad1 = TourPoint.Result.CurrentQuantities.Quantities[1],
-                pad2 = TourPoint.Result.CurrentQuantities.Quantities[2],
-                pad3 = TourPoint.Result.CurrentQuantities.Quantities[3],
-                pad4 = TourPoint.Result.CurrentQuantities.Quantities[4],
+                pad0 = TourPoint.Result.CurrentQuantities.Quantities.ElementAtOrDefault(0),
+                pad1 = TourPoint.Result.CurrentQuantities.Quantities.ElementAtOrDefault(1),
+                pad2 = TourPoint.Result.CurrentQuantities.Quantities.ElementAtOrDefault(2),
+                pad3 = TourPoint.Result.CurrentQuantities.Quantities.ElementAtOrDefault(3),
+                pad4 = TourPoint.Result.CurrentQuantities.Quantities.ElementAtOrDefault(4),
                 maxPickups = TourPoint.Result.OrderId != null ? xTools.encodeQuantities(dictTransportDepot[TourPoint.Result.OrderId.Val].PickupQuantities) : null,
                 maxDeliveries = TourPoint.Result.OrderId != null ? xTools.encodeQuantities(dictTransportDepot[TourPoint.Result.OrderId.Val].DeliveryQuantities) : null,
                 maxLoadingArea = TourPoint.Result.OrderId != null ? xTools.encodeLoadingArea(dictTransportDepot[TourPoint.Result.OrderId.Val].MaxLoadingArea) : null,
