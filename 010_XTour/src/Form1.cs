@@ -1078,9 +1078,14 @@ namespace XTour {
                 // check if they differ
                 if (fromHistory != null) {
 
-                    // double.Parse throws FormatException on an empty or non-numeric tolerance,
-                    // and it reads the text with the current culture's decimal separator.
-                    double tol = double.Parse(tbxTolerance.Text);
+                    // The tolerance is read with the current culture's decimal separator. An empty
+                    // or non-numeric one re-enables the button and leaves without planning.
+                    double tol;
+                    if (!double.TryParse(tbxTolerance.Text, out tol)) {
+                        LB.MessageBoxExclusive("The tolerance is not a number.", "tolerance", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                        this.btnPlanTour.Enabled = true;
+                        return;
+                    }
                     string id = tbxWatchPlanningParamsId.Text;
                     // Splitting on commas keeps spaces and empty entries as they are. For example
                     // "a, b," gives "a", " b" and "". The array size follows the raw split.
