@@ -102,6 +102,7 @@ namespace XTourSuite.Tests
         public void PlanPlansWithEachParameterType(string parameterType)
         {
             Get<RadioButton>(parameterType).Checked = true;
+            Get<TextBox>("tbxVehicle_Capacities").Text += "\r\n"; // capacities ending in a line break
 
             Click("button1");
 
@@ -241,11 +242,13 @@ namespace XTourSuite.Tests
         public void DriverRuleBoxEnablesItsGroupAndSetsTheDriverSettings()
         {
             Get<CheckBox>("cbxDriverRegulations_BreakRule").Checked = true;
+            Get<TextBox>("tbxDriverRegulations_BeginningOfCalendarWeek").Text = "-"; // the start of a negative number
 
             Click("button1");
 
             Assert.True(Get<GroupBox>("gbxDriverRegulations_BreakRule").Enabled);
             Assert.Contains("\"BreakRuleActive\": true", Get<Control>("tecRequest").Text);
+            Assert.Contains("\"BeginningOfCalendarWeek\": 0", Get<Control>("tecRequest").Text);
         }
 
         [Fact]
@@ -284,6 +287,8 @@ namespace XTourSuite.Tests
             chain.PerformClick();
             Assert.Equal(chain.DropDownItems.Cast<ToolStripItem>().Reverse().Skip(2).Select(t => t.Text.Split(' ')[1]).OrderBy(id => id),
                 grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()).OrderBy(id => id));
+            foreach (var point in planForm.plan.Chains.SelectMany(c => c.Tours).SelectMany(t => t.TourPoints))
+                point.Result.CurrentQuantities.Quantities = new[] { 1 }; // a plan with one quantity dimension
             foreach (ToolStripItem tour in chain.DropDownItems.Cast<ToolStripItem>().Reverse().Skip(2))
             {
                 tour.PerformClick();
